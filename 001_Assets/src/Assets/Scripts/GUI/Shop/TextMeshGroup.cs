@@ -1,0 +1,7 @@
+using UnityEngine;
+
+[AddComponentMenu("Mesh/Text Mesh Group")]
+public class TextMeshGroup : MonoBehaviour
+{
+	public TextMesh[] _textMeshes;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CountryUIListItem : UIListItem
+{
+	public string _countryCode;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class LevelupGroup : MonoBehaviour
+{
+	public SpriteTextHelper _levelSTH;
+	public SpriteTextHelper _effectSTH;
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class MainPlayGroup : MonoBehaviour
+{
+	public SpriteTextHelper _versionSTH;
+
+	private void Start(  )
+	{
+	}
+}

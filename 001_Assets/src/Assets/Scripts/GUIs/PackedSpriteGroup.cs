@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PackedSpriteGroup : MonoBehaviour
+{
+	public PackedSprite[] _packedSprites;
+}

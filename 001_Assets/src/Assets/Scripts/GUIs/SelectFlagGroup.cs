@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class SelectFlagGroup : MonoBehaviour
+{
+	public static SelectFlagGroup _instance;
+
+	private void Awake(  )
+	{
+	}
+
+	private void OnDestroy(  )
+	{
+	}
+}

@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public class AttackerShootState : AthleteState
+{
+    protected bool _kicked;
+
+    public override void OnEnterState()
+    {
+        _kicked = false;
+
+        Animation anim = _parent.GetComponentInChildren<Animation>();
+        string animName = _parent._attackerShootAnimName;
+        anim.CrossFade(animName, 0.1f);
+        anim[animName].normalizedTime = 0.05f;
+        anim[animName].speed = IndexUtil.Eq(_parent._vDir.z, -1f) ? -_parent._attackerShootAnimSpeed : _parent._attackerShootAnimSpeed;
+    }
+
+    public override void OnLeaveState()
+    {
+        Animation anim = _parent.GetComponentInChildren<Animation>();
+        anim["attacker_shoot_1_run"].speed = 1f;
+        anim["attacker_shoot_2_run"].speed = 1f;
+        anim["attacker_shoot_3_run"].speed = 1f;
+        anim["attacker_shoot_4_run"].speed = 1f;
+        anim["attacker_shoot_5_run"].speed = 1f;
+    }
+
+    public override void Update()
+    {
+        Animation anim = _parent.GetComponentInChildren<Animation>();
+        if(anim[anim.clip.name].normalizedTime > _parent._attackerShootAnimKickTiming && !_kicked) {
+
+            _kicked = true;
+            SoundManager.instance.PlaySound(1, 0);
+            ((BallController)GameObject.FindObjectOfType(typeof(BallController))).ApplyBallevent(BallController.EVENT_ID.ATTACKER_SHOOT);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public class Billboard : MonoBehaviour
+{
+    protected Transform _transform;
+
+    void Awake()
+    {
+        _transform = transform;
+    }
+
+    void Update()
+    {
+        Transform camTM = Camera.main.transform;
+        float factor = 1f;
+        transform.LookAt(camTM.position + camTM.forward * factor, camTM.up);   
+    }
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class ShopCategoryState : AppState
+{
+    public override void OnEnterState()
+    {
+    }
+
+    public override void OnLeaveState()
+    {
+    }
+
+    public override void Update()
+    {
+    }
+}

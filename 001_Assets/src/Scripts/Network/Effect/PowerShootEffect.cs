@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.Rendering;
+
+public class PowerShootEffect : MonoBehaviour
+{
+	protected Transform _transform1;
+	
+	void Awake()
+	{
+	}
+	
+	void Update()
+	{
+	}
+}

@@ -1,0 +1,105 @@
+using System;
+using UnityEngine;
+
+using FreekickPacket;
+
+// 로그인 페이즈입니다.
+[System.Serializable]
+public partial class LoginPhase : Phase
+{
+	protected float _authTime;
+	
+	public const short TRY_REQ_COUNT = 5;
+	protected short _tryRequestCount;
+
+	public override void Begin()
+	{
+	}
+	
+	//-----------------------------------------------------------------------------------
+
+	public override void Update()
+	{
+	}
+
+	//-----------------------------------------------------------------------------------
+	
+	public void ServerInfo_Received(ServerInfo packet)
+	{
+	}
+	
+	//-----------------------------------------------------------------------------------
+	
+	public void OnConnected()
+	{
+	}
+	
+	//-----------------------------------------------------------------------------------
+
+	public void OnEndAuthenticated()
+	{
+		string language;
+		switch(InitInfo.Instance._platInfo.platMask)
+		{
+		case 1: // 페이스북 시스템언어
+			language = InitInfo.Instance._platInfo.facebookLanguageHash;
+			if(language.Length < 4) { //xx_XX에 만족되지 않아 기입력 시스템 언어
+#if UNITY_STANDALONE_OSX
+				language = "en_US";
+#elif UNITY_ANDROID
+				language = HPUtil.GetOsLanguageCode();
+#else
+				language = HPUtil.GetOsLanguage();
+#endif
+			}
+			break;
+		default:
+#if UNITY_STANDALONE_OSX
+			language = "en_US";
+#elif UNITY_ANDROID
+			language = HPUtil.GetOsLanguageCode();
+#else
+			language = HPUtil.GetOsLanguage();
+#endif
+			break;
+		}
+		
+		byte languageID = 0;
+		languageID = (byte)(SystemLanguage)System.Enum.Parse(typeof(SystemLanguage), language, true);
+
+		_login_socket.Send(
+			new CSLoginUser(NetEventHandler.instance._session_key, languageID));
+
+		SendCostumeInfo();
+	}
+	
+	//-----------------------------------------------------------------------------------
+
+	public void OnEndAuthenticated1()
+	{
+	}
+	
+	//-----------------------------------------------------------------------------------
+
+	protected void SendLogin()
+	{
+	}
+	
+	//-----------------------------------------------------------------------------------
+	
+	protected void SendCostumeInfo()
+	{
+	}
+
+	//-----------------------------------------------------------------------------------
+
+	public void OnConnectFailed(Exception e)
+	{
+	}
+	
+	//-----------------------------------------------------------------------------------
+	
+	public void ReplyLoginUser_Received(ReplyLoginUser data)
+	{
+	}
+}
