@@ -58,6 +58,9 @@ HI
 
     // for attacker
 	protected int _attackerShootType;
+    public string _attackerShootAnimName;
+    public float _attackerShootAnimSpeed;
+    public float _attackerShootAnimKickTiming;
 
     // colliders
     protected List<KeyValuePair<Collider, bool>> _colliders = new List<KeyValuePair<Collider, bool>>();

@@ -4,6 +4,10 @@ public class KickState : AthleteState
 {
     protected bool _kicked;
 
+    public float _spinFactor;
+    public float _swerveFactorByRY;
+    public Vector3 _torqueFactor;
+
     public override void OnEnterState()
     {
         _kicked = false;

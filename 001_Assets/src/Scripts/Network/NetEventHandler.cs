@@ -76,6 +76,7 @@ public class NetEventHandler : MonoBehaviour
 
 	protected bool _rankingMode;
 	public bool rankingMode { set { _rankingMode = value; } }
+	public Phase curPhase { get { return _curPhase; } }
 
 	// 서버 주소 요청 ----------------------------------------------
 	protected WWW _serverListWWW;
@@ -141,6 +142,12 @@ public class NetEventHandler : MonoBehaviour
 
 	public void Awake()
 	{
+		instance = this;
+		_socket = new FreekickSocket();
+		_login_socket = new FreekickSocket();
+		_linkage_socket = new LinkageSocket();
+		_loginPhase._login_socket = _login_socket;
+		_connectPhase._socket = _socket;
 	}
 
 	//-----------------------------------------------------------------------------------
@@ -148,6 +155,8 @@ public class NetEventHandler : MonoBehaviour
 	
 	public void Start()
 	{
+		_socket.SetAddress(_server_addr._ip, _server_addr._port);
+		BeginLoginPhase();
 	}
 
 	//-----------------------------------------------------------------------------------
@@ -155,12 +164,22 @@ public class NetEventHandler : MonoBehaviour
 	
 	public void Update()
 	{
+		_login_socket.Update();
+		_socket.Update();
+		_linkage_socket.Update();
+		if (_curPhase != null)
+			_curPhase.Update();
 	}
 	
 	//-----------------------------------------------------------------------------------
 	
 	public void BeginPhase(Phase phase)
 	{
+		if (_curPhase != null)
+			_curPhase.End();
+		_lastPhase = _curPhase;
+		_curPhase = phase;
+		_curPhase.Begin();
 	}
 	
 	//-----------------------------------------------------------------------------------------------
@@ -189,12 +208,15 @@ public class NetEventHandler : MonoBehaviour
 		// request gamer log
 		BrirarenEntry.RequestGamerLogAsync_M300();
 		BrirarenEntry.RequestGamerLog_M301();
+
+		BeginPhase(_loginPhase);
 	}
 
 	//-----------------------------------------------------------------------------------
 	
 	public void BeginMatchupPhase()
 	{
+		BeginPhase(_matchupPhase);
 	}
 	
 	//-----------------------------------------------------------------------------------

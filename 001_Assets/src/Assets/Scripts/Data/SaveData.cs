@@ -4,6 +4,12 @@ public class SaveData
 {
 	public static void SetID( string id )
 	{
+		PlayerPrefs.SetString( "id", id );
+	}
+
+	public static string GetID(  )
+	{
+		return PlayerPrefs.GetString( "id", "" );
 	}
 
 	public static void SetRankingID( string id )
@@ -82,10 +88,22 @@ public class SaveData
 
 	public static void SetWearedItemID( ShopItemInfo.Gender gender, int wearPos, int itemID )
 	{
+		PlayerPrefs.SetInt( "weared_" + gender + "_" + wearPos, itemID );
+	}
+
+	public static int GetWearedItemID( ShopItemInfo.Gender gender, int wearPos )
+	{
+		return PlayerPrefs.GetInt( "weared_" + gender + "_" + wearPos, 0 );
 	}
 
 	public static void SetItemPurchased( int itemID, bool bBuy )
 	{
+		PlayerPrefs.SetInt( "purchased_" + itemID, bBuy ? 1 : 0 );
+	}
+
+	public static bool IsItemPurchased( int itemID )
+	{
+		return PlayerPrefs.GetInt( "purchased_" + itemID, 0 ) == 1;
 	}
 
 	public static void SetCountry( string country )

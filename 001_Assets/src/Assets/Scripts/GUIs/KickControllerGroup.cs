@@ -17,4 +17,10 @@ public class KickControllerGroup : MonoBehaviour
 	private void TutorialButton_OnTab()
 	{
 	}
+
+	// the kick point follows the shoot button
+	public void Control()
+	{
+		_kickPointGO.transform.position = _shootButton.transform.position;
+	}
 }

@@ -14,6 +14,8 @@ public partial class LoginPhase : Phase
 
 	public override void Begin()
 	{
+		_login_socket.SetAddress(NetEventHandler.instance._server_addr._ip, NetEventHandler.instance._server_addr._port);
+		_login_socket.Connect();
 	}
 	
 	//-----------------------------------------------------------------------------------
@@ -89,6 +91,17 @@ public partial class LoginPhase : Phase
 	
 	protected void SendCostumeInfo()
 	{
+		ShopItemInfo.Gender gender = ShopItemInfo.Gender.Man;
+		_login_socket.Send(new UpdateCostume(new CostumeInfo(
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.FACE),
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.HAIR),
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.SKIN),
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.SHIRT),
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.PANTS),
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.SHOES),
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.GLOVES),
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.EXPRESSION),
+			(short)SaveData.GetWearedItemID(gender, (int)ShopItemInfo.ItemType.ACC))));
 	}
 
 	//-----------------------------------------------------------------------------------

@@ -34,6 +34,7 @@ public partial class MatchReadyPhase : Phase
 
 	public override void Begin()
 	{
+		_myID = SaveData.GetID();
 	}
 
 	//-----------------------------------------------------------------------------------
@@ -52,6 +53,18 @@ public partial class MatchReadyPhase : Phase
 
 	public void BroadcastMatchAgreement_Received(BroadcastMatchAgreement data)
 	{
+		for(int i = 0; i < data._player_winpoint.Count; i++)
+		{
+			if(data._player_winpoint[i]._id == _myID)
+			{
+				_myInfo = data._player_winpoint[i];
+			}
+			else
+			{
+				_opponentInfo = data._player_winpoint[i];
+				NetEventHandler.instance._opponentCostume = data._player_costume[i];
+			}
+		}
 	}
 	
 	//-----------------------------------------------------------------------------------
@@ -107,11 +120,11 @@ public partial class MatchReadyPhase : Phase
 	public void Broadcast_Received(BroadcastChatMsg data)
 	{
 		// 매치 레디 팝업에 메시지 프린트 출력
-		if(_charMyBalloonGO && data._msgID == _myInfo._uid)
+		if(_charMyBalloonGO && data._msgID == _myInfo._id)
 		{
 			_charMyBalloonGO.GetComponent<CharChatUI>().SetMessage(data._message);
 		}
-		else if(_charMyBalloonGO == null && data._msgID == _myInfo._uid)
+		else if(_charMyBalloonGO == null && data._msgID == _myInfo._id)
 		{
 			Vector3 vt = _characterObjectManager.GetMyCharacterRoot().transform.position;
 			vt.y += 8f;
@@ -122,11 +135,11 @@ public partial class MatchReadyPhase : Phase
 				_characterObjectManager.GetMyCharacterRoot().transform;
 		}
 		
-		if(_charOpponentBalloonGO && data._msgID == _opponentInfo._uid)
+		if(_charOpponentBalloonGO && data._msgID == _opponentInfo._id)
 		{
 			_charOpponentBalloonGO.GetComponent<CharChatUI>().SetMessage(data._message);
 		}
-		else if(_charOpponentBalloonGO == null && data._msgID == _opponentInfo._uid)
+		else if(_charOpponentBalloonGO == null && data._msgID == _opponentInfo._id)
 		{
 			Vector3 vt = _characterObjectManager.GetRival0CharacterRoot().transform.position;
 			vt.y += 8f;
@@ -148,7 +161,7 @@ public partial class MatchReadyPhase : Phase
 			return;
 		}
 
-		if(data._uid != _myInfo._uid)
+		if(data._id != _myInfo._id)
 		{
 			BeginMatchReadyScene(data._challengerInfo, data._acceptorInfo, data._opponentCostume);
 		}
@@ -159,7 +172,7 @@ public partial class MatchReadyPhase : Phase
 	public void BroadcastMatchExit_Received(BroadcastMatchExit data)
 	{
 		// 내가 보낸 메시지라면 무시.
-		if(data._UserName == _myID)
+		if(data._id == _myID)
 		{
 			return;
 		}
@@ -171,6 +184,24 @@ public partial class MatchReadyPhase : Phase
 	
 	private void BeginMatchReadyScene(ScoreInfo myInfo, ScoreInfo opponentInfo, CostumeInfo opponentCostume)
 	{
+		_myInfo = myInfo;
+		_opponentInfo = opponentInfo;
+		NetEventHandler.instance._opponentCostume = opponentCostume;
+
+		_matchReadyPanel.gameObject.SetActive(true);
+		ShowPlayerInfo(myInfo, _matchReadyID1, _matchReadyRank1, _matchReadyWinPoint1, _matchReadyFlag1, _matchReadyGrade1);
+		ShowPlayerInfo(opponentInfo, _matchReadyID2, _matchReadyRank2, _matchReadyWinPoint2, _matchReadyFlag2, _matchReadyGrade2);
+	}
+
+	private void ShowPlayerInfo(ScoreInfo info, SpriteTextHelper id, SpriteTextHelper rank, SpriteTextHelper winPoint, PackedSprite flag, PackedSprite grade)
+	{
+		id.Text = info._id;
+		rank.Text = info._ranking.ToString();
+		winPoint.Text = info._score.ToString();
+		flag.spriteId = flag.GetSpriteIdByName(info._country);
+		flag.Refresh();
+		grade.spriteId = info._grade;
+		grade.Refresh();
 	}
 
 	//-----------------------------------------------------------------------------------	

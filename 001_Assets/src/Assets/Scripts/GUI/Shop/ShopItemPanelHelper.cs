@@ -38,7 +38,7 @@ public class ShopItemPanelHelper : MonoBehaviour
 		}
 
 		// if item is body color
-		if (ShopCategoryPanel._selectedCategoryIndex == 1)
+		if (GameState._selectedCategoryIndex == 1)
 			ItemColor._instance.ApplySelectedBodyColor();
 	}
 

@@ -31,6 +31,7 @@ public class ShopListItemGroup : MonoBehaviour
 	
 	void Awake()
 	{
+		_uiListItem = GetComponent<UIListItem>();
 	}
 
 	void OnDestroy()

@@ -29,7 +29,7 @@ public class TimeAttackRankingGroup : MonoBehaviour
 		// local ranking
 		for (int i = 0; i < 10 && i < GameAPI._rankItemSet.Count; ++i)
 		{
-			if (GameAPI._rankItemSet[i]._name == _meItemGroup._nameSTH.Text &&
+			if (GameAPI._rankItemSet[i]._name == _meItemGroup._nicknameSTH.Text &&
 			    GameAPI._rankItemSet[i]._id == _meItemGroup._idSTH.Text)
 			{
 				_itemGroups[i]._highlightTM.gameObject.SetActive(true);

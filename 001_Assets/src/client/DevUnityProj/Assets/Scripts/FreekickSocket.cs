@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using CalviLor;
 using FreekickPacket;
 
@@ -36,6 +37,10 @@ public class FreekickSocket : GameSocket
 
     protected override void onConnected(Exception e)
     {
+        if (e == null)
+            Call("OnConnected");
+        else
+            Call("OnConnectFailed", e);
     }
     
     protected override void onDisconnected(Exception e)
@@ -44,16 +49,45 @@ public class FreekickSocket : GameSocket
 
     protected override void onEndAuthenticated()
     {
+        Call("OnEndAuthenticated");
     }
 
     public override void Update()
     {
+        base.Update();
     }
 
 	protected override void onHandlePacket(ushort cmd, ReceivedPacket packet)
     {
+        // 현재 페이즈의 X_Received, 없으면 NetEventHandler의 것
+        if (!Receive(NetEventHandler.instance.curPhase, packet))
+            Receive(NetEventHandler.instance, packet);
         return;
 	}
+
+    private static void Call(string method, params object[] args)
+    {
+        Phase phase = NetEventHandler.instance.curPhase;
+        MethodInfo m = phase != null ? phase.GetType().GetMethod(method) : null;
+        if (m != null)
+            m.Invoke(phase, args);
+    }
+
+    private static bool Receive(object target, ReceivedPacket packet)
+    {
+        if (target == null)
+            return false;
+        foreach (MethodInfo m in target.GetType().GetMethods())
+        {
+            ParameterInfo[] p = m.GetParameters();
+            if (m.Name.EndsWith("_Received") && p.Length == 1 && p[0].ParameterType == packet.GetType())
+            {
+                m.Invoke(target, new object[] { packet });
+                return true;
+            }
+        }
+        return false;
+    }
     
 	private void printPacket(ReceivedPacket packet)
 	{

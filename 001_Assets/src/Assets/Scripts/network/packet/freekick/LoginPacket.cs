@@ -19,16 +19,25 @@ namespace FreekickPacket
 		public ServerAddress()
 		{}
 
+		public ServerAddress( string ip, ushort port )
+		{
+			_ip = ip;
+			_port = port;
+		}
+
 		public ServerAddress( BinaryReader r )
 		{
+			Read( r );
 		}
 
 		public void Read( BinaryReader r )
 		{
+			ParseUtil.Load( this, finfo, r );
 		}
 
 		public void Write( BinaryWriter w )
 		{
+			ParseUtil.Save( this, finfo, w );
 		}
 	}
 
@@ -49,14 +58,17 @@ namespace FreekickPacket
 
 		public ServerIdentity( BinaryReader r )
 		{
+			Read( r );
 		}
 
 		public void Read( BinaryReader r )
 		{
+			ParseUtil.Load( this, finfo, r );
 		}
 
 		public void Write( BinaryWriter w )
 		{
+			ParseUtil.Save( this, finfo, w );
 		}
 	}
 
@@ -85,18 +97,27 @@ namespace FreekickPacket
 
 		public ScoreInfo( string id, string country, int league, int grade, int score, uint ranking )
 		{
+			_id = id;
+			_country = country;
+			_league = league;
+			_grade = grade;
+			_score = score;
+			_ranking = ranking;
 		}
 
 		public ScoreInfo( BinaryReader r )
 		{
+			Read( r );
 		}
 
 		public void Read( BinaryReader r )
 		{
+			ParseUtil.Load( this, finfo, r );
 		}
 
 		public void Write( BinaryWriter w )
 		{
+			ParseUtil.Save( this, finfo, w );
 		}
 	}
 
@@ -126,18 +147,28 @@ namespace FreekickPacket
 
 		public ScoreDetail( byte result, ushort basic, ushort combo, ushort technique, ushort nobounce, ushort cross, ushort chance )
 		{
+			_result = result;
+			_basic = basic;
+			_combo = combo;
+			_technique = technique;
+			_nobounce = nobounce;
+			_cross = cross;
+			_chance = chance;
 		}
 
 		public ScoreDetail( BinaryReader r )
 		{
+			Read( r );
 		}
 
 		public void Read( BinaryReader r )
 		{
+			ParseUtil.Load( this, finfo, r );
 		}
 
 		public void Write( BinaryWriter w )
 		{
+			ParseUtil.Save( this, finfo, w );
 		}
 	}
 
@@ -161,18 +192,25 @@ namespace FreekickPacket
 
 		public GameResult( sbyte disconnected, int game_score, ScoreInfo old_scoreinfo, ScoreInfo new_scoreinfo )
 		{
+			_disconnected = disconnected;
+			_game_score = game_score;
+			_old_scoreinfo = old_scoreinfo;
+			_new_scoreinfo = new_scoreinfo;
 		}
 
 		public GameResult( BinaryReader r )
 		{
+			Read( r );
 		}
 
 		public void Read( BinaryReader r )
 		{
+			ParseUtil.Load( this, finfo, r );
 		}
 
 		public void Write( BinaryWriter w )
 		{
+			ParseUtil.Save( this, finfo, w );
 		}
 	}
 
@@ -207,18 +245,30 @@ namespace FreekickPacket
 
 		public CostumeInfo( short face, short hair, short skin, short jersey, short pants, short shoes, short glove, short expression, short acc )
 		{
+			_face = face;
+			_hair = hair;
+			_skin = skin;
+			_jersey = jersey;
+			_pants = pants;
+			_shoes = shoes;
+			_glove = glove;
+			_expression = expression;
+			_acc = acc;
 		}
 
 		public CostumeInfo( BinaryReader r )
 		{
+			Read( r );
 		}
 
 		public void Read( BinaryReader r )
 		{
+			ParseUtil.Load( this, finfo, r );
 		}
 
 		public void Write( BinaryWriter w )
 		{
+			ParseUtil.Save( this, finfo, w );
 		}
 	}
 
@@ -238,14 +288,43 @@ namespace FreekickPacket
 
 		public ServerInfo( byte tlsv1_enabled )
 		{
+			_tlsv1_enabled = tlsv1_enabled;
 		}
 
 		public ServerInfo( BinaryReader r )
 		{
+			Read( r );
 		}
 
 		public void Read( BinaryReader r )
 		{
+			ParseUtil.Load( this, finfo, r );
+		}
+	}
+
+	// 인증 후 로그인 소켓이 보내는 패킷: 세션 키와 언어(SystemLanguage 번호)
+	public class CSLoginUser : SendPacket
+	{
+		public static readonly CalviLor.field_info[] finfo =
+		{
+			new field_info( "_session_key", 0 ),
+			new field_info( "_language", 1 ),
+		};
+
+		public const ushort ID = 1006;
+		public System.Guid _session_key;
+		public byte _language;
+
+		public CSLoginUser( System.Guid session_key, byte language )
+		{
+			_session_key = session_key;
+			_language = language;
+		}
+
+		public override void Write( BinaryWriter w, byte flag )
+		{
+			w.Write( cmd );
+			save( finfo, w, flag );
 		}
 	}
 }

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+// the ball of the kick button; ResetAll puts it back where it started, at rest
+public class Meteor : MonoBehaviour
+{
+	public static Meteor _instance;
+	public Transform _TM;
+	public Rigidbody _rigidbody;
+
+	protected Vector3 _startPos;
+
+	void Awake()
+	{
+		_instance = this;
+		_TM = transform;
+		_rigidbody = GetComponent<Rigidbody>();
+		_startPos = _TM.position;
+	}
+
+	public void ResetAll()
+	{
+		_TM.position = _startPos;
+		_rigidbody.velocity = Vector3.zero;
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class PanelProgressBarHelper : MonoBehaviour
+{
+	public void SetValue(float value)
+	{
+	}
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SpriteTextHelper : MonoBehaviour
+{
+	public string Text { get; set; }
+}

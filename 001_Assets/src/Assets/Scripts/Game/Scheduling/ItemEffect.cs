@@ -1,0 +1,11 @@
+[System.Serializable]
+public class ItemEffect
+{
+}
+
+public class MultipartsElement
+{
+	public enum ElementType
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SeqBundle : MonoBehaviour
+{
+	public virtual void Init()
+	{
+	}
+}

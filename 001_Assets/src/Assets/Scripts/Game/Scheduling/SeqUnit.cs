@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SeqUnit : MonoBehaviour
+{
+	public virtual void BeginSeq()
+	{
+	}
+}

@@ -1,0 +1,9 @@
+[System.Serializable]
+public class Chance
+{
+}
+
+[System.Serializable]
+public class CubeArea
+{
+}

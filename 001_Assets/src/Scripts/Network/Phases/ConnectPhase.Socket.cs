@@ -1,0 +1,4 @@
+public partial class ConnectPhase
+{
+	[System.NonSerialized] public FreekickSocket _socket;
+}

@@ -1,0 +1,4 @@
+public partial class LoginPhase
+{
+	[System.NonSerialized] public FreekickSocket _login_socket;
+}
