@@ -15,7 +15,7 @@ namespace UnityEngine
 		public static implicit operator bool(Object o) { return o is not null && !o._destroyed; }
 
 		public static Object FindObjectOfType(Type type) { return Scene.Components().FirstOrDefault(c => type.IsInstanceOfType(c) && c.gameObject.activeInHierarchy); }
-		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
+		public static T[] FindObjectsOfType<T>() where T : Object { return Scene.Components().OfType<T>().Where(c => (c as Component).gameObject.activeInHierarchy).ToArray(); }
 
 		public static void Destroy(Object obj)
 		{
@@ -55,9 +55,9 @@ namespace UnityEngine
 		{
 			if (go._destroyed) return;
 			for (int i = go.transform.childCount - 1; i >= 0; i--) DestroyObject(go.transform.GetChild(i).gameObject);
-			foreach (Component c in go._components.ToList()) go.RemoveComponent(c);
+			foreach (Component c in go._components.Skip(1).ToList()) go.RemoveComponent(c);
 			go.transform.parent = null;
-			go._destroyed = true;
+			go.transform._destroyed = go._destroyed = true;
 			_objects.Remove(go);
 		}
 
