@@ -1,0 +1,144 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using UnityEngine;
+using Xunit;
+
+public class StringTableTests
+{
+	static Dictionary<StringTable.StringId, string> Items(StringTable table)
+	{
+		return (Dictionary<StringTable.StringId, string>)typeof(StringTable)
+			.GetField("_items", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(table);
+	}
+
+	[Fact]
+	public void AwakeLoadsTheShippedTable()
+	{
+		TestHost.NewScene();
+		StringTable table = TestHost.Add<StringTable>("StringTable", t => t._stringTableText = (TextAsset)Resources.Load("StringTable"));
+		Assert.Same(table, StringTable._instance);
+		Assert.Equal("Quick Match", Items(table)[StringTable.StringId.Main_Play_Matchup_QuickMatch]);
+		Assert.Equal(10, Items(table).Count);
+	}
+
+	[Fact]
+	public void AnUnknownRidIsSkippedAndTheRestLoad()
+	{
+		TestHost.NewScene();
+		StringTable table = TestHost.Add<StringTable>("StringTable", t => t._stringTableText = new TextAsset(
+			"<StringTable><Item en_US=\"Nope\" RID=\"No_Such_Id\" /><Item en_US=\"Play#note\" RID=\"Main_Play\" /></StringTable>"));
+		Assert.Equal(new Dictionary<StringTable.StringId, string> { [StringTable.StringId.Main_Play] = "Play" }, Items(table));
+	}
+}
+
+public class PurchaseTests
+{
+	readonly PackageItemTray _tray;
+	readonly RalratiaiOSListener _listener;
+
+	public PurchaseTests()
+	{
+		TestHost.NewScene();
+		_tray = TestHost.Add<PackageItemTray>("PackageItemTray", t => {
+			t._packItem = TestHost.Child(t.transform, "PackItem");
+			t._packItem.SetActive(false);
+			t._spinner = TestHost.Child(t.transform, "Spinner").transform;
+			t.buyFailureMessage = TestHost.Child(t.transform, "FailureMessage").transform;
+			t.buyFailureMessageLabel = t.buyFailureMessage.gameObject.AddComponent<SpriteText>();
+		});
+		_listener = TestHost.Add<RalratiaiOSListener>("Listener");
+		PlayerPrefs.SetInt("purchase_click_flag", 1);
+		Engine.RunFrame(0.02f);
+		_tray.purchasing = true;
+	}
+
+	[Fact]
+	public void AFailedPurchaseShowsItsMessageAndEnds()
+	{
+		Assert.Equal(0, PlayerPrefs.GetInt("purchase_click_flag", -1));
+		_listener.OnPurchasesError("cancelled");
+		Assert.Equal("fail", _tray.buyFailureMessageLabel.Text);
+		Assert.True(_tray.buyFailureMessage.gameObject.activeSelf);
+		Assert.False(_tray._spinner.gameObject.activeSelf);
+		Assert.False(_tray.purchasing);
+	}
+
+	[Fact]
+	public void ACompletedPurchasePopsThePackAndHidesTheMessage()
+	{
+		_listener.OnPurchasesComplete("com.ralratia.meteoromasa.ios.pass1");
+		Assert.True(_tray._packItem.activeSelf);
+		Assert.False(_tray.buyFailureMessage.gameObject.activeSelf);
+		Assert.False(_tray.purchasing);
+	}
+}
+
+public class BindingTests
+{
+	[DllImport("__Internal")]
+	static extern string stub_calls();
+
+	[Fact]
+	public void WrappersReachTheNativePlugIn()
+	{
+		RalratiaBinding.showNewsBanner(true);
+		RalratiaBinding.sendProfileData("localhost", 8080, 7, 2);
+		RalratiaBinding.registerLocalPush("come back", 3600, "push1");
+		RalratiaBinding.addPurchasesItem(1, "pass1");
+		RalratiaBinding.requestProductData(1);
+		string calls = stub_calls();
+		Assert.Contains("_showNewsBanner(1)\n_sendProfileData(localhost, 8080, 7, 2)\n_registerLocalPush(come back, 3600, push1)\n"
+			+ "_addPurchasesItem(1, pass1)\n_requestProductData(1)\n", calls);
+	}
+}
+
+public class MenuScreenTests
+{
+	static GameObject Screen<T>(string name) where T : State
+	{
+		GameObject go = new GameObject(name);
+		go.SetActive(false);
+		GameObject aux = TestHost.Child(go.transform, "Aux");
+		TestHost.Child(aux.transform, "ButtonBuyAndTrain");
+		TestHost.Child(aux.transform, "FreeLabel");
+		go.AddComponent<T>();
+		return go;
+	}
+
+	[Fact]
+	public void OptionAndProfileScreensFollowTheAdFlags()
+	{
+		TestHost.NewScene();
+		GameManager manager = TestHost.Add<GameManager>("GameManager", m => { m._adFunctionEnabled = true; m._adFreeEnabled = false; });
+		foreach (GameObject screen in new[] { Screen<OptionState>("Option"), Screen<ProfileState>("Profile") }) {
+			screen.SetActive(true);
+			Assert.True(screen.transform.Find("Aux/ButtonBuyAndTrain").gameObject.activeSelf);
+			Assert.False(screen.transform.Find("Aux/FreeLabel").gameObject.activeSelf);
+
+			manager._adFunctionEnabled = false; manager._adFreeEnabled = true;
+			screen.SetActive(false);
+			screen.SetActive(true);
+			Assert.False(screen.transform.Find("Aux/ButtonBuyAndTrain").gameObject.activeSelf);
+			Assert.True(screen.transform.Find("Aux/FreeLabel").gameObject.activeSelf);
+			manager._adFunctionEnabled = true; manager._adFreeEnabled = false;
+		}
+	}
+
+	[Fact]
+	public void GachaponShowsTimeLeftAndPlayedCountFill()
+	{
+		TestHost.NewScene();
+		TestHost.Add<GameManager>("GameManager", m => m._shopManager._gachaponShopInfo = new[] { new GachaponShopInfo { _strToDateTime = "2d 3h", _playedCount = 30 } });
+		GameObject screen = new GameObject("Gachapon");
+		screen.SetActive(false);
+		GameObject front = TestHost.Child(screen.transform, "ExpLevelFront");
+		UITexture fill = front.AddComponent<UITexture>();
+		UILabel label = TestHost.Child(front.transform, "txtTimeleft").AddComponent<UILabel>();
+		screen.AddComponent<ShopGachaponState>();
+		screen.SetActive(true);
+		TestHost.Add<TitleState>("Title");
+		Engine.RunFrame(0.02f);
+		Assert.Equal("2d 3h", label.text);
+		Assert.Equal(5f / 25f, fill.fillAmount);
+	}
+}
