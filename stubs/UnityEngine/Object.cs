@@ -107,7 +107,7 @@ namespace UnityEngine
 			Component c = (Component)Activator.CreateInstance(type, true);
 			// as Unity's serializer does, a public field of a serializable class is never null
 			foreach (FieldInfo f in type.GetFields(BindingFlags.Instance | BindingFlags.Public))
-				if (f.GetValue(c) == null && f.FieldType.IsClass && !f.FieldType.IsAbstract && f.FieldType.IsSerializable
+				if (f.GetValue(c) == null && f.FieldType.IsClass && !f.FieldType.IsAbstract && f.FieldType.IsDefined(typeof(SerializableAttribute), false)
 					&& !typeof(Object).IsAssignableFrom(f.FieldType) && f.FieldType.GetConstructor(Type.EmptyTypes) != null)
 					f.SetValue(c, Activator.CreateInstance(f.FieldType));
 			c._gameObject = this;
