@@ -95,7 +95,6 @@ static class Program
 					r._nicknameSTH = Child(r.transform, "Name").AddComponent<SpriteTextHelper>();
 					r._scoresSTH = Child(r.transform, "Score").AddComponent<SpriteTextHelper>();
 					r._numbersSTH = Child(r.transform, "Number").AddComponent<SpriteTextHelper>();
-					r._idSTH = Child(r.transform, "Id").AddComponent<SpriteTextHelper>();
 					r._flagSP = Child(r.transform, "Flag").AddComponent<PackedSprite>();
 					r._gradeSP = Child(r.transform, "Grade").AddComponent<PackedSprite>();
 					r._highlightTM = Child(r.transform, "Highlight").transform;

@@ -101,7 +101,6 @@ public class RankingTests : System.IDisposable
 			r._nicknameSTH = r.gameObject.AddComponent<SpriteTextHelper>();
 			r._scoresSTH = TestHost.Child(r.transform, "Score").AddComponent<SpriteTextHelper>();
 			r._numbersSTH = TestHost.Child(r.transform, "Number").AddComponent<SpriteTextHelper>();
-			r._idSTH = TestHost.Child(r.transform, "Id").AddComponent<SpriteTextHelper>();
 			r._flagSP = TestHost.Child(r.transform, "Flag").AddComponent<PackedSprite>();
 			r._gradeSP = TestHost.Child(r.transform, "Grade").AddComponent<PackedSprite>();
 			r._highlightTM = TestHost.Child(r.transform, "Highlight").transform;
@@ -132,7 +131,7 @@ public class RankingTests : System.IDisposable
 		Assert.Equal(new[] { "Player7", "Player6", "Player5", "Kim", "Player4", "Player3", "Player2", "Player1", "", "" },
 			group._itemGroups.Select(r => r._nicknameSTH.Text));
 		Assert.Equal(new[] { "700", "0" }, new[] { group._itemGroups[0]._scoresSTH.Text, group._itemGroups[9]._scoresSTH.Text });
-		Assert.Equal(("4", "450", "me"), (group._meItemGroup._numbersSTH.Text, group._meItemGroup._scoresSTH.Text, group._meItemGroup._idSTH.Text));
+		Assert.Equal(("4", "450", "Kim"), (group._meItemGroup._numbersSTH.Text, group._meItemGroup._scoresSTH.Text, group._meItemGroup._nicknameSTH.Text));
 		Assert.Equal(new[] { 3 }, Enumerable.Range(0, 10).Where(i => group._itemGroups[i]._highlightTM.gameObject.activeSelf));
 
 		// lower down, the answer starts at my rank less 4

@@ -5,7 +5,6 @@ public class RankingItemGroup : MonoBehaviour
 	public SpriteTextHelper _nicknameSTH;
 	public SpriteTextHelper _scoresSTH;
 	public SpriteTextHelper _numbersSTH;
-	public SpriteTextHelper _idSTH;
 	public Transform _highlightTM;
 	public PackedSprite _flagSP;
 	public PackedSprite _gradeSP;
@@ -18,7 +17,6 @@ public class RankingItemGroup : MonoBehaviour
 	public void Init(int rank, int grade, object id, string name, int score, int country, int flag, bool highlight)
 	{
 		_numbersSTH.Text = rank.ToString();
-		_idSTH.Text = id.ToString();
 		_nicknameSTH.Text = name;
 		_scoresSTH.Text = score.ToString();
 		_flagSP.spriteId = flag;

@@ -30,7 +30,7 @@ public class TimeAttackRankingGroup : MonoBehaviour
 		for (int i = 0; i < 10 && i < GameAPI._rankItemSet.Count; ++i)
 		{
 			if (GameAPI._rankItemSet[i]._name == _meItemGroup._nicknameSTH.Text &&
-			    GameAPI._rankItemSet[i]._id == _meItemGroup._idSTH.Text)
+			    GameAPI._rankItemSet[i]._id == GameAPI._myId)
 			{
 				_itemGroups[i]._highlightTM.gameObject.SetActive(true);
 				break;
