@@ -33,8 +33,6 @@ public class GameServer : IDisposable
 
 	public List<Received> ReceivedPackets { get { lock (_received) return new List<Received>(_received); } }
 
-	public int ClientCount { get { lock (_clients) return _clients.Count; } }
-
 	// sends a packet (ID, then its finfo fields) to every client
 	public void Send(ReceivedPacket packet)
 	{

@@ -114,7 +114,7 @@ namespace UnityEngine
 
 	public class Collider : Component { }
 	public class MeshRenderer : Component { }
-	public class TextMesh : Component { public string text; }
+	public class TextMesh : Component { }
 
 	public class TextAsset : Object
 	{

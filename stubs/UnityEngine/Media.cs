@@ -146,7 +146,6 @@ namespace UnityEngine
 		public void SetPixels(Color[] colors) { Array.Copy(colors, _pixels, _pixels.Length); }
 		public void SetPixels32(Color32[] colors) { for (int i = 0; i < _pixels.Length; i++) _pixels[i] = colors[i]; }
 		public Color GetPixel(int x, int y) { return _pixels[y * width + x]; }
-		public void SetPixel(int x, int y, Color c) { _pixels[y * width + x] = c; }
 		public void Apply(bool updateMipmaps, bool makeNoLongerReadable) { }
 
 		public byte[] EncodeToPNG()

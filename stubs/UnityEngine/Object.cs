@@ -36,11 +36,6 @@ namespace UnityEngine
 			return original is GameObject ? copy : copy.GetComponent(original.GetType());
 		}
 
-		public static T Instantiate<T>(T original) where T : Object
-		{
-			return (T)Instantiate(original, (original as GameObject ?? ((Component)(Object)original).gameObject).transform.position, Quaternion.identity);
-		}
-
 		public override string ToString() { return name; }
 	}
 
@@ -88,7 +83,6 @@ namespace UnityEngine
 		public int layer;
 		public string tag = "Untagged";
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name)
 		{
 			this.name = name;
@@ -200,7 +194,6 @@ namespace UnityEngine
 			return transform.Walk(includeInactive).SelectMany(t => t.gameObject._components.OfType<T>()).ToArray();
 		}
 
-		public void SendMessage(string methodName) { _gameObject.SendMessage(methodName); }
 		public void BroadcastMessage(string methodName) { _gameObject.BroadcastMessage(methodName); }
 
 		internal bool IsRunning { get { return !_destroyed && _awoken && (this is not Behaviour b || b.enabled) && _gameObject.activeInHierarchy; } }

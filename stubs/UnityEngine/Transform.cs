@@ -23,7 +23,6 @@ namespace UnityEngine
 			}
 		}
 
-		public void SetParent(Transform p) { parent = p; }
 		public int childCount { get { return _children.Count; } }
 		public Transform GetChild(int index) { return _children[index]; }
 		public Vector3 forward { get { return rotation * new Vector3(0, 0, 1); } }

@@ -32,12 +32,6 @@ namespace CalviLor
 			thread.Start();
 		}
 
-		public void Close()
-		{
-			if (_client != null)
-				_client.Close();
-		}
-
 		public void Send(SendPacket packet)
 		{
 			MemoryStream ms = new MemoryStream();
