@@ -36,17 +36,22 @@ public class GameServer : IDisposable
 	// sends a packet (ID, then its finfo fields) to every client
 	public void Send(ReceivedPacket packet)
 	{
+		lock (_clients) foreach (NetworkStream s in _clients) Write(s, packet);
+	}
+
+	private static void Write(NetworkStream s, ReceivedPacket packet)
+	{
 		MemoryStream ms = new MemoryStream();
 		BinaryWriter w = new BinaryWriter(ms);
 		w.Write((ushort)packet.GetType().GetField("ID").GetValue(null));
 		ParseUtil.Save(packet, (field_info[])packet.GetType().GetField("finfo").GetValue(null), w);
-		lock (_clients) {
-			foreach (NetworkStream s in _clients) {
-				BinaryWriter sw = new BinaryWriter(s);
-				sw.Write((ushort)ms.Length);
-				sw.Write(ms.ToArray());
-				sw.Flush();
-			}
+		try {
+			BinaryWriter sw = new BinaryWriter(s);
+			sw.Write((ushort)ms.Length);
+			sw.Write(ms.ToArray());
+			sw.Flush();
+		} catch (IOException) {
+			// the client has gone; its reader drops it
 		}
 	}
 
@@ -62,8 +67,10 @@ public class GameServer : IDisposable
 			while (true) {
 				TcpClient client = _listener.AcceptTcpClient();
 				NetworkStream stream = client.GetStream();
-				lock (_clients) _clients.Add(stream);
-				Send(new ServerInfo(0));
+				lock (_clients) {
+					Write(stream, new ServerInfo(0));
+					_clients.Add(stream);
+				}
 				new Thread(() => Read(stream)) { IsBackground = true }.Start();
 			}
 		} catch (SocketException) {
