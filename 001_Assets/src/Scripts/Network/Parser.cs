@@ -69,6 +69,7 @@ namespace CalviLor
 		public long _max;
 		public bool _check_overflow;
 		public Type _ref_type;
+		
 		public string _name;
 		public string _size_field;
 
