@@ -24,7 +24,7 @@ namespace UnityEngine
 	// states whose normalizedTime advances by the frame's time while they play; a state stops at its end
 	public class Animation : Behaviour
 	{
-		private readonly Dictionary<string, AnimationState> _states = new Dictionary<string, AnimationState>();
+		private Dictionary<string, AnimationState> _states = new Dictionary<string, AnimationState>();
 		public AnimationClip clip;
 
 		public void AddClip(AnimationClip c, string newName)
@@ -62,8 +62,7 @@ namespace UnityEngine
 		internal override Component CloneFor(GameObject owner)
 		{
 			Animation a = (Animation)base.CloneFor(owner);
-			typeof(Animation).GetField("_states", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-				.SetValue(a, _states.ToDictionary(p => p.Key, p => new AnimationState { clip = p.Value.clip, speed = p.Value.speed }));
+			a._states = _states.ToDictionary(p => p.Key, p => new AnimationState { clip = p.Value.clip, speed = p.Value.speed });
 			return a;
 		}
 	}
