@@ -6,10 +6,10 @@ using System.Threading;
 using FreekickPacket;
 using UnityEngine;
 
-static class Program
+public static class Program
 {
 	// a component with its settings, set before it wakes as Unity loads a scene
-	static T Add<T>(string name, Action<T> settings = null, Transform parent = null) where T : Component
+	public static T Add<T>(string name, Action<T> settings = null, Transform parent = null) where T : Component
 	{
 		GameObject go = new GameObject(name);
 		go.transform.parent = parent;
@@ -20,7 +20,7 @@ static class Program
 		return c;
 	}
 
-	static GameObject Child(Transform parent, string name)
+	public static GameObject Child(Transform parent, string name)
 	{
 		GameObject go = new GameObject(name);
 		go.transform.parent = parent;

@@ -10,11 +10,11 @@ public class KickByDragTests
 	public KickByDragTests()
 	{
 		TestHost.NewScene();
-		Camera uiCamera = TestHost.Add<Camera>("UICamera");
-		TestHost.Add<UIManager>("UIManager", m => { m._UICamera = uiCamera; m._UITM = new GameObject("UIRoot").transform; m._UITM.position = new Vector3(0, 0, -10); });
-		_meteor = TestHost.Add<Meteor>("Meteor", m => { m.gameObject.AddComponent<Rigidbody>(); m.transform.position = new Vector3(50, 0, 5); });
-		_controller = TestHost.Add<KickControllerGroup>("KickController", k => k._kickPointGO = new GameObject("KickPoint"));
-		_button = TestHost.Add<UIBallButton>("BallButton", b => b._kickControllerGroup = _controller);
+		Camera uiCamera = Program.Add<Camera>("UICamera");
+		Program.Add<UIManager>("UIManager", m => { m._UICamera = uiCamera; m._UITM = new GameObject("UIRoot").transform; m._UITM.position = new Vector3(0, 0, -10); });
+		_meteor = Program.Add<Meteor>("Meteor", m => { m.gameObject.AddComponent<Rigidbody>(); m.transform.position = new Vector3(50, 0, 5); });
+		_controller = Program.Add<KickControllerGroup>("KickController", k => k._kickPointGO = new GameObject("KickPoint"));
+		_button = Program.Add<UIBallButton>("BallButton", b => b._kickControllerGroup = _controller);
 		_controller._shootButton = _button;
 		Engine.RunFrame(0.02f);
 		_button.HideBallButton(false);
@@ -82,14 +82,14 @@ public class AthleteStateTests
 	{
 		TestHost.NewScene();
 		_kickChannel = new GameObject("Channel1").AddComponent<AudioSource>();
-		TestHost.Add<SoundManager>("SoundManager", s => {
+		Program.Add<SoundManager>("SoundManager", s => {
 			s._bgmAudioObj = s.gameObject.AddComponent<AudioSource>();
 			s._bgmArray = new[] { new AudioClip("bgm", 60f) };
 			s._audioObjs = new[] { s.gameObject.AddComponent<AudioSource>(), _kickChannel };
 			s._soundArray = new[] { new AudioClip("kick", 0.5f) };
 		});
-		_ball = TestHost.Add<BallController>("Ball", b => b.gameObject.AddComponent<Rigidbody>().isKinematic = true).GetComponent<Rigidbody>();
-		_athlete = TestHost.Add<Athlete>("Athlete", a => {
+		_ball = Program.Add<BallController>("Ball", b => b.gameObject.AddComponent<Rigidbody>().isKinematic = true).GetComponent<Rigidbody>();
+		_athlete = Program.Add<Athlete>("Athlete", a => {
 			_anim = a.gameObject.AddComponent<Animation>();
 			_anim.AddClip(new AnimationClip("kick_idle", 1f), "kick_idle");
 			_anim.AddClip(new AnimationClip("soccer_run", 1f), "soccer_run");
@@ -97,7 +97,7 @@ public class AthleteStateTests
 			for (int i = 1; i <= 5; i++)
 				_anim.AddClip(new AnimationClip("attacker_shoot_" + i + "_run", 1f), "attacker_shoot_" + i + "_run");
 			a.anim = _anim;
-			a._head = TestHost.Child(a.transform, "Head").transform;
+			a._head = Program.Child(a.transform, "Head").transform;
 			a._maxSpeed = 5f;
 			a._attackerShootAnimName = "attacker_shoot_2_run";
 			a._attackerShootAnimSpeed = 1f;

@@ -15,7 +15,7 @@ public class StringTableTests
 	public void AwakeLoadsTheShippedTable()
 	{
 		TestHost.NewScene();
-		StringTable table = TestHost.Add<StringTable>("StringTable", t => t._stringTableText = (TextAsset)Resources.Load("StringTable"));
+		StringTable table = Program.Add<StringTable>("StringTable", t => t._stringTableText = (TextAsset)Resources.Load("StringTable"));
 		Assert.Same(table, StringTable._instance);
 		Assert.Equal("Quick Match", Items(table)[StringTable.StringId.Main_Play_Matchup_QuickMatch]);
 		Assert.Equal(10, Items(table).Count);
@@ -25,7 +25,7 @@ public class StringTableTests
 	public void AnUnknownRidIsSkippedAndTheRestLoad()
 	{
 		TestHost.NewScene();
-		StringTable table = TestHost.Add<StringTable>("StringTable", t => t._stringTableText = new TextAsset(
+		StringTable table = Program.Add<StringTable>("StringTable", t => t._stringTableText = new TextAsset(
 			"<StringTable><Item en_US=\"Nope\" RID=\"No_Such_Id\" /><Item en_US=\"Play#note\" RID=\"Main_Play\" /></StringTable>"));
 		Assert.Equal(new Dictionary<StringTable.StringId, string> { [StringTable.StringId.Main_Play] = "Play" }, Items(table));
 	}
@@ -39,14 +39,14 @@ public class PurchaseTests
 	public PurchaseTests()
 	{
 		TestHost.NewScene();
-		_tray = TestHost.Add<PackageItemTray>("PackageItemTray", t => {
-			t._packItem = TestHost.Child(t.transform, "PackItem");
+		_tray = Program.Add<PackageItemTray>("PackageItemTray", t => {
+			t._packItem = Program.Child(t.transform, "PackItem");
 			t._packItem.SetActive(false);
-			t._spinner = TestHost.Child(t.transform, "Spinner").transform;
-			t.buyFailureMessage = TestHost.Child(t.transform, "FailureMessage").transform;
+			t._spinner = Program.Child(t.transform, "Spinner").transform;
+			t.buyFailureMessage = Program.Child(t.transform, "FailureMessage").transform;
 			t.buyFailureMessageLabel = t.buyFailureMessage.gameObject.AddComponent<SpriteText>();
 		});
-		_listener = TestHost.Add<RalratiaiOSListener>("Listener");
+		_listener = Program.Add<RalratiaiOSListener>("Listener");
 		PlayerPrefs.SetInt("purchase_click_flag", 1);
 		Engine.RunFrame(0.02f);
 		_tray.purchasing = true;
@@ -98,9 +98,9 @@ public class MenuScreenTests
 	{
 		GameObject go = new GameObject(name);
 		go.SetActive(false);
-		GameObject aux = TestHost.Child(go.transform, "Aux");
-		TestHost.Child(aux.transform, "ButtonBuyAndTrain");
-		TestHost.Child(aux.transform, "FreeLabel");
+		GameObject aux = Program.Child(go.transform, "Aux");
+		Program.Child(aux.transform, "ButtonBuyAndTrain");
+		Program.Child(aux.transform, "FreeLabel");
 		go.AddComponent<T>();
 		return go;
 	}
@@ -109,7 +109,7 @@ public class MenuScreenTests
 	public void OptionAndProfileScreensFollowTheAdFlags()
 	{
 		TestHost.NewScene();
-		GameManager manager = TestHost.Add<GameManager>("GameManager", m => { m._adFunctionEnabled = true; m._adFreeEnabled = false; });
+		GameManager manager = Program.Add<GameManager>("GameManager", m => { m._adFunctionEnabled = true; m._adFreeEnabled = false; });
 		foreach (GameObject screen in new[] { Screen<OptionState>("Option"), Screen<ProfileState>("Profile") }) {
 			screen.SetActive(true);
 			Assert.True(screen.transform.Find("Aux/ButtonBuyAndTrain").gameObject.activeSelf);
@@ -128,15 +128,15 @@ public class MenuScreenTests
 	public void GachaponShowsTimeLeftAndPlayedCountFill()
 	{
 		TestHost.NewScene();
-		TestHost.Add<GameManager>("GameManager", m => m._shopManager._gachaponShopInfo = new[] { new GachaponShopInfo { _strToDateTime = "2d 3h", _playedCount = 30 } });
+		Program.Add<GameManager>("GameManager", m => m._shopManager._gachaponShopInfo = new[] { new GachaponShopInfo { _strToDateTime = "2d 3h", _playedCount = 30 } });
 		GameObject screen = new GameObject("Gachapon");
 		screen.SetActive(false);
-		GameObject front = TestHost.Child(screen.transform, "ExpLevelFront");
+		GameObject front = Program.Child(screen.transform, "ExpLevelFront");
 		UITexture fill = front.AddComponent<UITexture>();
-		UILabel label = TestHost.Child(front.transform, "txtTimeleft").AddComponent<UILabel>();
+		UILabel label = Program.Child(front.transform, "txtTimeleft").AddComponent<UILabel>();
 		screen.AddComponent<ShopGachaponState>();
 		screen.SetActive(true);
-		TestHost.Add<TitleState>("Title");
+		Program.Add<TitleState>("Title");
 		Engine.RunFrame(0.02f);
 		Assert.Equal("2d 3h", label.text);
 		Assert.Equal(5f / 25f, fill.fillAmount);

@@ -17,7 +17,7 @@ public class ServerLinkTests : IDisposable
 		TestHost.NewScene();
 		SaveData.SetID("me");
 		SaveData.SetWearedItemID(ShopItemInfo.Gender.Man, (int)ShopItemInfo.ItemType.HAIR, 12);
-		_handler = TestHost.Add<NetEventHandler>("NetEventHandler", h => h._server_addr = new ServerAddress("127.0.0.1", (ushort)_server.Port));
+		_handler = Program.Add<NetEventHandler>("NetEventHandler", h => h._server_addr = new ServerAddress("127.0.0.1", (ushort)_server.Port));
 	}
 
 	public void Dispose() { _server.Dispose(); }
@@ -49,21 +49,21 @@ public class ServerLinkTests : IDisposable
 	{
 		LogIn();
 		MatchReadyPhase phase = _handler._matchReadyPhase;
-		phase._matchReadyPanel = TestHost.Add<UIPanel>("Panel");
+		phase._matchReadyPanel = Program.Add<UIPanel>("Panel");
 		phase._matchReadyPanel.gameObject.SetActive(false);
-		phase._matchReadyID1 = TestHost.Add<SpriteTextHelper>("ID1");
-		phase._matchReadyID2 = TestHost.Add<SpriteTextHelper>("ID2");
-		phase._matchReadyRank1 = TestHost.Add<SpriteTextHelper>("Rank1");
-		phase._matchReadyRank2 = TestHost.Add<SpriteTextHelper>("Rank2");
-		phase._matchReadyWinPoint1 = TestHost.Add<SpriteTextHelper>("WinPoint1");
-		phase._matchReadyWinPoint2 = TestHost.Add<SpriteTextHelper>("WinPoint2");
-		phase._matchReadyFlag1 = TestHost.Add<PackedSprite>("Flag1", s => s.frameNames = new[] { "JP", "KR" });
-		phase._matchReadyFlag2 = TestHost.Add<PackedSprite>("Flag2", s => s.frameNames = new[] { "JP", "KR" });
-		phase._matchReadyGrade1 = TestHost.Add<PackedSprite>("Grade1");
-		phase._matchReadyGrade2 = TestHost.Add<PackedSprite>("Grade2");
-		phase._charMyBalloonPrefab = TestHost.Add<CharChatUI>("MyBalloon", b => b.gameObject.AddComponent<SpriteText>()).gameObject;
-		phase._charOpponentBalloonPrefab = TestHost.Add<CharChatUI>("OpponentBalloon", b => b.gameObject.AddComponent<SpriteText>()).gameObject;
-		phase._characterObjectManager = TestHost.Add<CharacterObjectManager>("Characters", m => {
+		phase._matchReadyID1 = Program.Add<SpriteTextHelper>("ID1");
+		phase._matchReadyID2 = Program.Add<SpriteTextHelper>("ID2");
+		phase._matchReadyRank1 = Program.Add<SpriteTextHelper>("Rank1");
+		phase._matchReadyRank2 = Program.Add<SpriteTextHelper>("Rank2");
+		phase._matchReadyWinPoint1 = Program.Add<SpriteTextHelper>("WinPoint1");
+		phase._matchReadyWinPoint2 = Program.Add<SpriteTextHelper>("WinPoint2");
+		phase._matchReadyFlag1 = Program.Add<PackedSprite>("Flag1", s => s.frameNames = new[] { "JP", "KR" });
+		phase._matchReadyFlag2 = Program.Add<PackedSprite>("Flag2", s => s.frameNames = new[] { "JP", "KR" });
+		phase._matchReadyGrade1 = Program.Add<PackedSprite>("Grade1");
+		phase._matchReadyGrade2 = Program.Add<PackedSprite>("Grade2");
+		phase._charMyBalloonPrefab = Program.Add<CharChatUI>("MyBalloon", b => b.gameObject.AddComponent<SpriteText>()).gameObject;
+		phase._charOpponentBalloonPrefab = Program.Add<CharChatUI>("OpponentBalloon", b => b.gameObject.AddComponent<SpriteText>()).gameObject;
+		phase._characterObjectManager = Program.Add<CharacterObjectManager>("Characters", m => {
 			m._myCharacterRoot = new GameObject("MyCharacter");
 			m._rival0CharacterRoot = new GameObject("RivalCharacter");
 			m._rival0CharacterRoot.transform.position = new Vector3(10, 0, 0);

@@ -13,19 +13,19 @@ public class ShopTests
 		TestHost.NewScene();
 		GameState._selectedCategoryIndex = 0;
 		ShopItemPanelHelper._selectedItemIndex = 0;
-		_panel = TestHost.Add<ShopItemPanelHelper>("ShopItemPanel");
-		UIListItemContainer container = TestHost.Add<UIListItemContainer>("List", c => c._itemHeight = 10f, _panel.transform);
+		_panel = Program.Add<ShopItemPanelHelper>("ShopItemPanel");
+		UIListItemContainer container = Program.Add<UIListItemContainer>("List", c => c._itemHeight = 10f, _panel.transform);
 		var items = new List<UIListItem>();
 		for (int id = 0; id < 4; id++) {
 			int shopID = id;
-			ShopListItemGroup group = TestHost.Add<ShopListItemGroup>("Item" + id, g => {
+			ShopListItemGroup group = Program.Add<ShopListItemGroup>("Item" + id, g => {
 				g.gameObject.AddComponent<UIListItem>();
-				g._iconParent = TestHost.Child(g.transform, "Icon").transform;
+				g._iconParent = Program.Child(g.transform, "Icon").transform;
 				g._iconParent.gameObject.AddComponent<PackedSprite>().frameNames = new[] { "shoes_01", "hair_01" };
 				g._iconParent.GetComponent<PackedSprite>().width = 250f;
 				g._iconParent.gameObject.AddComponent<ItemColor>();
 				foreach (string icon in new[] { "Check", "Lock", "New", "Unlock", "Discount" })
-					typeof(ShopListItemGroup).GetField("_" + char.ToLower(icon[0]) + icon.Substring(1) + "Icon").SetValue(g, TestHost.Child(g.transform, icon).transform);
+					typeof(ShopListItemGroup).GetField("_" + char.ToLower(icon[0]) + icon.Substring(1) + "Icon").SetValue(g, Program.Child(g.transform, icon).transform);
 			}, container.transform);
 			group.Init(shopID);
 			items.Add(group.GetComponent<UIListItem>());
@@ -76,9 +76,9 @@ public class ShopTests
 		foreach (CShopItem item in CShopItem._shopItens.Where(i => i._category == 2 || i._category == 4))
 			SaveData.SetItemPurchased(item._id, true);
 		GameState._selectedCategoryIndex = 1;
-		ShopCategoryPanelHelper panel = TestHost.Add<ShopCategoryPanelHelper>("Categories", c => {
-			c._iconPSs = new[] { TestHost.Child(c.transform, "Cat0").AddComponent<PackedSprite>(), TestHost.Child(c.transform, "Cat1").AddComponent<PackedSprite>() };
-			c._newGOs = new[] { TestHost.Child(c.transform, "New2"), TestHost.Child(c.transform, "New3"), TestHost.Child(c.transform, "New4") };
+		ShopCategoryPanelHelper panel = Program.Add<ShopCategoryPanelHelper>("Categories", c => {
+			c._iconPSs = new[] { Program.Child(c.transform, "Cat0").AddComponent<PackedSprite>(), Program.Child(c.transform, "Cat1").AddComponent<PackedSprite>() };
+			c._newGOs = new[] { Program.Child(c.transform, "New2"), Program.Child(c.transform, "New3"), Program.Child(c.transform, "New4") };
 		});
 		Engine.RunFrame(0.02f);
 		Assert.Equal(new[] { false, true, false }, panel._newGOs.Select(g => g.activeSelf));
@@ -97,13 +97,13 @@ public class RankingTests : System.IDisposable
 
 	static RankingItemGroup Row(string name, Transform parent)
 	{
-		return TestHost.Add<RankingItemGroup>(name, r => {
+		return Program.Add<RankingItemGroup>(name, r => {
 			r._nicknameSTH = r.gameObject.AddComponent<SpriteTextHelper>();
-			r._scoresSTH = TestHost.Child(r.transform, "Score").AddComponent<SpriteTextHelper>();
-			r._numbersSTH = TestHost.Child(r.transform, "Number").AddComponent<SpriteTextHelper>();
-			r._flagSP = TestHost.Child(r.transform, "Flag").AddComponent<PackedSprite>();
-			r._gradeSP = TestHost.Child(r.transform, "Grade").AddComponent<PackedSprite>();
-			r._highlightTM = TestHost.Child(r.transform, "Highlight").transform;
+			r._scoresSTH = Program.Child(r.transform, "Score").AddComponent<SpriteTextHelper>();
+			r._numbersSTH = Program.Child(r.transform, "Number").AddComponent<SpriteTextHelper>();
+			r._flagSP = Program.Child(r.transform, "Flag").AddComponent<PackedSprite>();
+			r._gradeSP = Program.Child(r.transform, "Grade").AddComponent<PackedSprite>();
+			r._highlightTM = Program.Child(r.transform, "Highlight").transform;
 		}, parent);
 	}
 
@@ -116,10 +116,10 @@ public class RankingTests : System.IDisposable
 		GameAPI._myId = "me"; GameAPI._myName = "Kim"; GameAPI._myScore = 450; GameAPI._myFlag = 3;
 		for (int i = 1; i <= 7; i++) _server.Add("p" + i, "Player" + i, i * 100);
 
-		TimeAttackRankingGroup group = TestHost.Add<TimeAttackRankingGroup>("Ranking", g => {
+		TimeAttackRankingGroup group = Program.Add<TimeAttackRankingGroup>("Ranking", g => {
 			g._itemGroups = Enumerable.Range(0, 10).Select(i => Row("Row" + i, g.transform)).ToArray();
 			g._meItemGroup = Row("Me", g.transform);
-			g._mePS = TestHost.Child(g.transform, "MeSpinner").transform;
+			g._mePS = Program.Child(g.transform, "MeSpinner").transform;
 		});
 		group._itemGroups[0]._nicknameSTH.Text = "stale";
 		Engine.RunFrame(0.02f);

@@ -9,7 +9,7 @@ public class SoundTests
 	{
 		TestHost.NewScene();
 		AudioClip[] sounds = { new AudioClip("whistle", 1f), new AudioClip("crowd", 2f) };
-		SoundManager sound = TestHost.Add<SoundManager>("SoundManager", s => {
+		SoundManager sound = Program.Add<SoundManager>("SoundManager", s => {
 			s._bgmAudioObj = s.gameObject.AddComponent<AudioSource>();
 			s._bgmArray = new[] { new AudioClip("bgm1", 1f), new AudioClip("bgm2", 1f) };
 			s._specialBGMArray = new[] { new AudioClip("special", 3f) };
@@ -100,7 +100,7 @@ public class TimeScaleTests
 	public void APresetCurveRunsToItsLastKey()
 	{
 		TestHost.NewScene();
-		TimeScaleManager manager = TestHost.Add<TimeScaleManager>("TimeScaleManager", m => m._presets = new[] {
+		TimeScaleManager manager = Program.Add<TimeScaleManager>("TimeScaleManager", m => m._presets = new[] {
 			new TimeScaleCurve1 { _curve = new AnimationCurve(new Keyframe(0f, 0.2f), new Keyframe(1f, 0.6f)) } });
 		Engine.RunFrame(0.1f);
 		Assert.False(manager.enabled);	// off outside the editor
@@ -127,8 +127,8 @@ public class HelperTests
 	{
 		TestHost.NewScene();
 		GameObject root = new GameObject("Root");
-		GameObject branch = TestHost.Child(root.transform, "Branch");
-		GameObject leaf1 = TestHost.Child(branch.transform, "Leaf1"), leaf2 = TestHost.Child(root.transform, "Leaf2");
+		GameObject branch = Program.Child(root.transform, "Branch");
+		GameObject leaf1 = Program.Child(branch.transform, "Leaf1"), leaf2 = Program.Child(root.transform, "Leaf2");
 		CommonAction.SetGameObjectLayerRecursively(root.transform, 8);
 		Assert.Equal((8, 8, 0, 0), (leaf1.layer, leaf2.layer, branch.layer, root.layer));
 
@@ -142,14 +142,14 @@ public class HelperTests
 		CommonAction.SafeDestroy(branch);
 		Assert.Null(GameObject.Find("Leaf1"));
 
-		Camera cam = TestHost.Add<Camera>("MainCamera", c => c.tag = "MainCamera");
+		Camera cam = Program.Add<Camera>("MainCamera", c => c.tag = "MainCamera");
 		cam.transform.position = new Vector3(0, 0, -10);
-		Billboard board = TestHost.Add<Billboard>("Board");
+		Billboard board = Program.Add<Billboard>("Board");
 		board.transform.position = new Vector3(0, 0, 5);
 		Engine.RunFrame(0.02f);
 		Assert.Equal(new Vector3(0, 0, -1).ToString(), board.transform.forward.ToString());
 
-		TutorialGroup tutorial = TestHost.Add<TutorialGroup>("Tutorial");
+		TutorialGroup tutorial = Program.Add<TutorialGroup>("Tutorial");
 		tutorial.gameObject.SendMessage("CloseButton_OnTab");
 		Assert.False(tutorial.gameObject.activeSelf);
 	}
