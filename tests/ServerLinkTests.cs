@@ -104,23 +104,42 @@ public class ServerLinkTests : IDisposable
 	}
 
 	[Fact]
-	public void ReadyFromTheOpponentShowsBothPlayers()
+	public void TheGameSocketConnectsOnceAfterConnectPhasesHandshake()
+	{
+		LogIn();
+		_handler.BeginPhase(_handler._connectPhase);
+		_server.Send(new ServerInfo(0));
+		TestHost.RunUntil(() => _server.Connections == 2);
+		DateTime until = DateTime.Now.AddSeconds(0.5);
+		TestHost.RunUntil(() => DateTime.Now > until);	// the game socket's own handshake is handled by now
+		Assert.Equal(2, _server.Connections);
+		Assert.Equal(2, _server.ReceivedPackets.Count);
+	}
+
+	[Fact]
+	public void ReadyFromTheOpponentWhenIAcceptedShowsBothAndKeepsWhoIsWho()
 	{
 		MatchReadyPhase phase = BeginMatchReady();
 		ScoreInfo me = new ScoreInfo("me", "KR", 3, 4, 500, 9), you = new ScoreInfo("you", "JP", 1, 2, 700, 8);
 
 		// mine, and one with both flags false, change nothing
-		_server.Send(new BroadcastMatchReady("me") { _ready = true, _challengerInfo = me, _acceptorInfo = you, _opponentCostume = new CostumeInfo() });
-		_server.Send(new BroadcastMatchReady("you") { _challengerInfo = me, _acceptorInfo = you, _opponentCostume = new CostumeInfo() });
+		_server.Send(new BroadcastMatchReady("me") { _ready = true, _challengerInfo = you, _acceptorInfo = me, _opponentCostume = new CostumeInfo() });
+		_server.Send(new BroadcastMatchReady("you") { _challengerInfo = you, _acceptorInfo = me, _opponentCostume = new CostumeInfo() });
 		_server.Send(new BroadcastChatMsg(1) { _msgID = "you", _message = "sync" });
 		TestHost.RunUntil(() => Balloons("sync").Length == 1);
 		Assert.False(phase._matchReadyPanel.gameObject.activeSelf);
 
-		_server.Send(new BroadcastMatchReady("you") { _W_ready = true, _challengerInfo = me, _acceptorInfo = you, _opponentCostume = new CostumeInfo() });
+		_server.Send(new BroadcastMatchReady("you") { _W_ready = true, _challengerInfo = you, _acceptorInfo = me, _opponentCostume = new CostumeInfo() });
 		TestHost.RunUntil(() => phase._matchReadyPanel.gameObject.activeSelf);
-		Assert.Equal(("me", "you"), (phase._matchReadyID1.Text, phase._matchReadyID2.Text));
-		Assert.Equal(("9", "8", "500", "700"), (phase._matchReadyRank1.Text, phase._matchReadyRank2.Text, phase._matchReadyWinPoint1.Text, phase._matchReadyWinPoint2.Text));
-		Assert.Equal((1, 0, 4, 2), (phase._matchReadyFlag1.shownSpriteId, phase._matchReadyFlag2.shownSpriteId, phase._matchReadyGrade1.shownSpriteId, phase._matchReadyGrade2.shownSpriteId));
+		Assert.Equal(("you", "me"), (phase._matchReadyID1.Text, phase._matchReadyID2.Text));
+		Assert.Equal(("8", "9", "700", "500"), (phase._matchReadyRank1.Text, phase._matchReadyRank2.Text, phase._matchReadyWinPoint1.Text, phase._matchReadyWinPoint2.Text));
+		Assert.Equal((0, 1, 2, 4), (phase._matchReadyFlag1.shownSpriteId, phase._matchReadyFlag2.shownSpriteId, phase._matchReadyGrade1.shownSpriteId, phase._matchReadyGrade2.shownSpriteId));
+
+		_server.Send(new BroadcastChatMsg(2) { _msgID = "you", _message = "yours" });
+		_server.Send(new BroadcastChatMsg(3) { _msgID = "me", _message = "mine" });
+		TestHost.RunUntil(() => Balloons("mine").Length == 1);
+		Assert.Equal(new Vector3(10, 8, 0).ToString(), Balloons("yours")[0].transform.position.ToString());
+		Assert.Equal(new Vector3(0, 8, 0).ToString(), Balloons("mine")[0].transform.position.ToString());
 	}
 
 	[Fact]

@@ -1,6 +1,6 @@
-// Stand-in for the Freekick game server: listens on 127.0.0.1, sends ServerInfo to each client first,
-// records each packet it receives (its ID and its bytes), and sends the packets its driver hands it,
-// written by the project's own packet classes. Nothing else: no match making, no game logic.
+// Stand-in for the Freekick game server: listens on 127.0.0.1, counts the connections, sends ServerInfo
+// to each client first, records each packet it receives (its ID and its bytes), and sends the packets
+// its driver hands it, written by the project's own packet classes. Nothing else: no match making, no game logic.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,6 +21,7 @@ public class GameServer : IDisposable
 	private readonly TcpListener _listener;
 	private readonly List<NetworkStream> _clients = new List<NetworkStream>();
 	private readonly List<Received> _received = new List<Received>();
+	private int _connections;
 
 	public GameServer(int port)
 	{
@@ -30,6 +31,9 @@ public class GameServer : IDisposable
 	}
 
 	public int Port { get { return ((IPEndPoint)_listener.LocalEndpoint).Port; } }
+
+	// the connections accepted so far
+	public int Connections { get { lock (_clients) return _connections; } }
 
 	public List<Received> ReceivedPackets { get { lock (_received) return new List<Received>(_received); } }
 
@@ -70,6 +74,7 @@ public class GameServer : IDisposable
 				lock (_clients) {
 					Write(stream, new ServerInfo(0));
 					_clients.Add(stream);
+					_connections++;
 				}
 				new Thread(() => Read(stream)) { IsBackground = true }.Start();
 			}

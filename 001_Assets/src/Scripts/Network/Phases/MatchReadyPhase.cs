@@ -184,8 +184,6 @@ public partial class MatchReadyPhase : Phase
 	
 	private void BeginMatchReadyScene(ScoreInfo myInfo, ScoreInfo opponentInfo, CostumeInfo opponentCostume)
 	{
-		_myInfo = myInfo;
-		_opponentInfo = opponentInfo;
 		NetEventHandler.instance._opponentCostume = opponentCostume;
 
 		_matchReadyPanel.gameObject.SetActive(true);

@@ -49,7 +49,7 @@ public class FreekickSocket : GameSocket
 
     protected override void onEndAuthenticated()
     {
-        Call("OnEndAuthenticated");
+        Call(this == NetEventHandler.instance._connectPhase._socket ? "OnEndAuthenticated1" : "OnEndAuthenticated");
     }
 
     public override void Update()
