@@ -54,7 +54,6 @@ public static class Program
 			Animation anim = a.gameObject.AddComponent<Animation>();
 			foreach (string clip in new[] { "kick_idle", "soccer_run", "kick", "attacker_shoot_1_run", "attacker_shoot_2_run", "attacker_shoot_3_run", "attacker_shoot_4_run", "attacker_shoot_5_run" })
 				anim.AddClip(new AnimationClip(clip, 1f), clip);
-			a.anim = anim;
 			a._head = Child(a.transform, "Head").transform;
 			a._maxSpeed = 5f;
 			a.gameObject.AddComponent<StateManager>();

@@ -96,7 +96,6 @@ public class AthleteStateTests
 			_anim.AddClip(new AnimationClip("kick", 1f), "kick");
 			for (int i = 1; i <= 5; i++)
 				_anim.AddClip(new AnimationClip("attacker_shoot_" + i + "_run", 1f), "attacker_shoot_" + i + "_run");
-			a.anim = _anim;
 			a._head = Program.Child(a.transform, "Head").transform;
 			a._maxSpeed = 5f;
 			a._attackerShootAnimName = "attacker_shoot_2_run";
@@ -121,6 +120,7 @@ public class AthleteStateTests
 		Assert.InRange(_athlete._vVel.z, 0.01f, 4.9f);
 		Engine.RunFrames(20, 0.02f);
 		Assert.Equal(5f, _athlete._vVel.z, 3);
+		Assert.Equal(2f, _anim["soccer_run"].speed, 3);	// 1 + the share of the top speed
 
 		_athlete.vDir = Vector3.zero;
 		Engine.RunFrames(2, 0.02f);

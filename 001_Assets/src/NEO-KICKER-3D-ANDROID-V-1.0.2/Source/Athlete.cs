@@ -105,6 +105,7 @@ HI
     protected override void Awake()
     {
         base.Awake();
+        _anim = GetComponentInChildren<Animation>();
 
         _head.BroadcastMessage("OnAthleteAwake");
 
