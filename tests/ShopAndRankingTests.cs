@@ -130,6 +130,7 @@ public class RankingTests : System.IDisposable
 		Assert.Equal(4, GameAPI._myRanking);
 		Assert.Equal(new[] { "Player7", "Player6", "Player5", "Kim", "Player4", "Player3", "Player2", "Player1", "", "" },
 			group._itemGroups.Select(r => r._nicknameSTH.Text));
+		Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8" }, group._itemGroups.Take(8).Select(r => r._numbersSTH.Text));
 		Assert.Equal(new[] { "700", "0" }, new[] { group._itemGroups[0]._scoresSTH.Text, group._itemGroups[9]._scoresSTH.Text });
 		Assert.Equal(("4", "450", "Kim"), (group._meItemGroup._numbersSTH.Text, group._meItemGroup._scoresSTH.Text, group._meItemGroup._nicknameSTH.Text));
 		Assert.Equal(new[] { 3 }, Enumerable.Range(0, 10).Where(i => group._itemGroups[i]._highlightTM.gameObject.activeSelf));
@@ -138,7 +139,7 @@ public class RankingTests : System.IDisposable
 		for (int i = 8; i <= 20; i++) _server.Add("q" + i, "Top" + i, 1000 + i);
 		group.RequestRanking();
 		Assert.Equal((17, 13), (GameAPI._myRanking, GameAPI._yourTopRankingRafnk));
-		Assert.Equal("Kim", group._itemGroups[4]._nicknameSTH.Text);
+		Assert.Equal(("Kim", "17", "13"), (group._itemGroups[4]._nicknameSTH.Text, group._itemGroups[4]._numbersSTH.Text, group._itemGroups[0]._numbersSTH.Text));
 		Assert.Equal(new[] { 4 }, Enumerable.Range(0, 10).Where(i => group._itemGroups[i]._highlightTM.gameObject.activeSelf));
 		Assert.False(group._mePS.gameObject.activeSelf);
 	}
