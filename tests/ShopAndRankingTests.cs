@@ -68,6 +68,10 @@ public class ShopTests
 		Assert.Equal(CShopItem._shopItens[3]._color, ItemColor._bodyColor);
 		Press(2);
 		Assert.Equal(CShopItem._shopItens[3]._color, GameState._curBodyColor);	// the colour before the change is kept
+
+		Color body = CShopItem._shopItens[2]._color;
+		UnityEngine.Object.Destroy(Program.Add<ShopCategoryPanelHelper>("Categories").gameObject);	// leaving saves the state
+		Assert.Equal(body.r + "," + body.g + "," + body.b, PlayerPrefs.GetString("body_color", null));
 	}
 
 	[Fact]

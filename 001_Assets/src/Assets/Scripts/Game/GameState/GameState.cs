@@ -24,6 +24,7 @@ public class GameState : State
 
 	public static void SaveState()
 	{
+		UpdateCurBodyColor();
 		PlayerPrefs.SetInt("shop_selected_category", _selectedCategoryIndex);
 		PlayerPrefs.SetInt("shop_selected_item", ShopItemPanelHelper._selectedItemIndex);
 		PlayerPrefs.SetString("body_color", _curBodyColor.r + "," + _curBodyColor.g + "," + _curBodyColor.b);
