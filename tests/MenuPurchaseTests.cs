@@ -46,7 +46,7 @@ public class PurchaseTests
 			t.buyFailureMessage = Program.Child(t.transform, "FailureMessage").transform;
 			t.buyFailureMessageLabel = t.buyFailureMessage.gameObject.AddComponent<SpriteText>();
 		});
-		_listener = Program.Add<RalratiaiOSListener>("Listener");
+		_listener = Program.Add<RalratiaiOSListener>("RalratiaiOSListener");
 		PlayerPrefs.SetInt("purchase_click_flag", 1);
 		Engine.RunFrame(0.02f);
 		_tray.purchasing = true;
@@ -56,11 +56,19 @@ public class PurchaseTests
 	public void AFailedPurchaseShowsItsMessageAndEnds()
 	{
 		Assert.Equal(0, PlayerPrefs.GetInt("purchase_click_flag", -1));
-		_listener.OnPurchasesError("cancelled");
+		PlayerPrefs.SetInt("purchase_click_flag", 1);
+		RalratiaBinding.initPurchases();
+		RalratiaBinding.addPurchasesItem(4, "com.ralratia.meteoromasa.ios.pass1");
+		RalratiaBinding.requestProductData(4);
+		Assert.True(_tray.purchasing);	// billing answers in the next frame
+		Engine.RunFrame(0.02f);
 		Assert.Equal("fail", _tray.buyFailureMessageLabel.Text);
 		Assert.True(_tray.buyFailureMessage.gameObject.activeSelf);
 		Assert.False(_tray._spinner.gameObject.activeSelf);
 		Assert.False(_tray.purchasing);
+		Assert.Equal(0, PlayerPrefs.GetInt("purchase_click_flag", -1));
+		Engine.RunFrames(10, 0.02f);
+		Assert.False(_tray._packItem.activeSelf);
 	}
 
 	[Fact]

@@ -1,12 +1,16 @@
 /* Stand-in for the iOS native plug-in (DllImport "__Internal") of RalratiaBinding: built as
    lib__Internal.so, it records each call with its arguments. A purchase through it never
-   succeeds: it reports nothing back (billing answers unpaid). */
+   succeeds (billing answers unpaid): a product request is answered with OnPurchasesError,
+   sent to the RalratiaiOSListener object through UnitySendMessage, which the engine stand-in gives. */
 #include <stdarg.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 
 static char calls[65536];
+static void (*UnitySendMessage)(const char *obj, const char *method, const char *msg);
+
+void stub_setUnitySendMessage(void (*send)(const char *, const char *, const char *)) { UnitySendMessage = send; }
 
 static void record(const char *format, ...)
 {
@@ -38,4 +42,8 @@ void _deleteAllLocalPush(void) { record("_deleteAllLocalPush()"); }
 void _resetNotification(void) { record("_resetNotification()"); }
 void _initPurchases(void) { record("_initPurchases()"); }
 void _addPurchasesItem(int itemSeq, const char *itemID) { record("_addPurchasesItem(%d, %s)", itemSeq, itemID); }
-void _requestProductData(int item) { record("_requestProductData(%d)", item); }
+void _requestProductData(int item)
+{
+	record("_requestProductData(%d)", item);
+	if (UnitySendMessage) UnitySendMessage("RalratiaiOSListener", "OnPurchasesError", "billing is not available");
+}

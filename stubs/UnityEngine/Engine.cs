@@ -1,16 +1,37 @@
 // Stand-in for the Unity engine: time, the frame loop that the host runs, and the engine's services.
+// It gives the native plug-in its UnitySendMessage: each message is sent in the next frame, on the
+// main thread, to the named object's method by name.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 
 namespace UnityEngine
 {
 	// The host's call: Unity runs its own loop, here the host runs frames (the one member Unity has not).
 	public static class Engine
 	{
+		private delegate void SendMessageFunc(string obj, string method, string msg);
+		private static readonly Queue<(string, string, string)> _messages = new Queue<(string, string, string)>();
+		private static readonly SendMessageFunc _unitySendMessage = (obj, method, msg) => { lock (_messages) _messages.Enqueue((obj, method, msg)); };
+
+		[DllImport("__Internal")]
+		private static extern void stub_setUnitySendMessage(SendMessageFunc send);
+
+		static Engine()
+		{
+			stub_setUnitySendMessage(_unitySendMessage);
+		}
+
 		public static void RunFrame(float deltaTime)
 		{
+			(string, string, string)[] messages;
+			lock (_messages) { messages = _messages.ToArray(); _messages.Clear(); }
+			foreach ((string obj, string method, string msg) in messages) {
+				GameObject go = GameObject.Find(obj);
+				if (go) go.SendMessage(method, msg);
+			}
 			Time.deltaTime = deltaTime * Time.timeScale;
 			Time.time += Time.deltaTime;
 			foreach (Component c in Scene.Components())
@@ -34,6 +55,7 @@ namespace UnityEngine
 			foreach (GameObject go in Scene._objects.ToList()) Scene.DestroyObject(go);
 			Time.time = Time.deltaTime = 0f;
 			Time.timeScale = 1f;
+			lock (_messages) _messages.Clear();
 		}
 	}
 
