@@ -15,6 +15,7 @@ public class ServerLinkTests : IDisposable
 	public ServerLinkTests()
 	{
 		TestHost.NewScene();
+		InitInfo.Instance = new InitInfo();
 		SaveData.SetID("me");
 		SaveData.SetWearedItemID(ShopItemInfo.Gender.Man, (int)ShopItemInfo.ItemType.HAIR, 12);
 		_handler = Program.Add<NetEventHandler>("NetEventHandler", h => h._server_addr = new ServerAddress("127.0.0.1", (ushort)_server.Port));
@@ -42,6 +43,14 @@ public class ServerLinkTests : IDisposable
 		var costume = new CostumeInfo(new BinaryReader(new MemoryStream(packets[1]._bytes)));
 		Assert.Equal(12, costume._hair);
 		Assert.Equal(new[] { "M300", "M301" }, BrirarenEntry._requests.TakeLast(2));
+
+		// Facebook's language is a locale code
+		InitInfo.Instance._platInfo.platMask = 1;
+		InitInfo.Instance._platInfo.facebookLanguageHash = "ko_KR";
+		_handler._loginPhase.OnEndAuthenticated();
+		TestHost.RunUntil(() => _server.ReceivedPackets.Count >= 4);
+		ParseUtil.Load(login, CSLoginUser.finfo, new BinaryReader(new MemoryStream(_server.ReceivedPackets[2]._bytes)));
+		Assert.Equal((byte)SystemLanguage.Korean, login._language);
 	}
 
 	// the match-ready phase with its panel, characters and balloon prefabs, as the scene sets it

@@ -67,7 +67,10 @@ public partial class LoginPhase : Phase
 		}
 		
 		byte languageID = 0;
-		languageID = (byte)(SystemLanguage)System.Enum.Parse(typeof(SystemLanguage), language, true);
+		SystemLanguage systemLanguage;
+		if(System.Enum.TryParse(language, true, out systemLanguage) // xx_XX 코드는 그 언어의 영어 이름으로
+			|| System.Enum.TryParse(new System.Globalization.CultureInfo(language.Split('_')[0]).EnglishName.Split(' ')[0], out systemLanguage))
+			languageID = (byte)systemLanguage;
 
 		_login_socket.Send(
 			new CSLoginUser(NetEventHandler.instance._session_key, languageID));
