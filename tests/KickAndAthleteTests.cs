@@ -150,12 +150,20 @@ public class AthleteStateTests
 	[Fact]
 	public void AttackerShotFiresAtItsKickTiming()
 	{
-		_anim.clip = _anim["attacker_shoot_2_run"].clip;
 		_athlete.StateInput(Athlete.StateID.ATTACKER_SHOOT);
 		Engine.RunFrames(20, 0.02f);	// from 0.05, 0.42 of the shot
 		Assert.True(_ball.isKinematic);
 		Engine.RunFrames(5, 0.02f);
 		Assert.False(_ball.isKinematic);
 		Assert.True(_ball.velocity.z > 0f);
+
+		// facing back, the shot plays backwards from its end
+		_ball.isKinematic = true;
+		_athlete.vDir = new Vector3(0, 0, -1);
+		_athlete.StateInput(Athlete.StateID.ATTACKER_SHOOT);
+		Engine.RunFrames(20, 0.02f);
+		Assert.True(_ball.isKinematic);
+		Engine.RunFrames(5, 0.02f);
+		Assert.False(_ball.isKinematic);
 	}
 }

@@ -11,7 +11,7 @@ public class AttackerShootState : AthleteState
         Animation anim = _parent.GetComponentInChildren<Animation>();
         string animName = _parent._attackerShootAnimName;
         anim.CrossFade(animName, 0.1f);
-        anim[animName].normalizedTime = 0.05f;
+        anim[animName].normalizedTime = IndexUtil.Eq(_parent._vDir.z, -1f) ? 0.95f : 0.05f;
         anim[animName].speed = IndexUtil.Eq(_parent._vDir.z, -1f) ? -_parent._attackerShootAnimSpeed : _parent._attackerShootAnimSpeed;
     }
 
@@ -28,7 +28,8 @@ public class AttackerShootState : AthleteState
     public override void Update()
     {
         Animation anim = _parent.GetComponentInChildren<Animation>();
-        if(anim[anim.clip.name].normalizedTime > _parent._attackerShootAnimKickTiming && !_kicked) {
+        AnimationState state = anim[_parent._attackerShootAnimName];
+        if((state.normalizedTime - _parent._attackerShootAnimKickTiming) * state.speed > 0f && !_kicked) { // past the kick timing in the direction it plays
 
             _kicked = true;
             SoundManager.instance.PlaySound(1, 0);
