@@ -130,7 +130,7 @@ public class HelperTests
 		GameObject branch = Program.Child(root.transform, "Branch");
 		GameObject leaf1 = Program.Child(branch.transform, "Leaf1"), leaf2 = Program.Child(root.transform, "Leaf2");
 		CommonAction.SetGameObjectLayerRecursively(root.transform, 8);
-		Assert.Equal((8, 8, 0, 0), (leaf1.layer, leaf2.layer, branch.layer, root.layer));
+		Assert.Equal((8, 8, 8, 8), (leaf1.layer, leaf2.layer, branch.layer, root.layer));
 
 		CommonAction.SetRotationByPos(Vector3.zero, new Vector3(5, 0, 0), root.transform);
 		Assert.Equal(new Vector3(1, 0, 0).ToString(), root.transform.forward.ToString());

@@ -17,12 +17,9 @@ public class CommonAction
 
     public static void SetGameObjectLayerRecursively(Transform TM, int layer)
     {
-        if(TM.childCount == 0) {
-            TM.gameObject.layer = layer;
-        } else {
-            for(int i = 0; i < TM.childCount; i++) {
-                SetGameObjectLayerRecursively(TM.GetChild(i), layer);
-            }
+        TM.gameObject.layer = layer;
+        for(int i = 0; i < TM.childCount; i++) {
+            SetGameObjectLayerRecursively(TM.GetChild(i), layer);
         }
     }
 
