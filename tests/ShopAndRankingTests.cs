@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -69,9 +70,11 @@ public class ShopTests
 		Press(2);
 		Assert.Equal(CShopItem._shopItens[3]._color, GameState._curBodyColor);	// the colour before the change is kept
 
-		Color body = CShopItem._shopItens[2]._color;
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("de-DE");	// decimal commas
 		UnityEngine.Object.Destroy(Program.Add<ShopCategoryPanelHelper>("Categories").gameObject);	// leaving saves the state
-		Assert.Equal(body.r + "," + body.g + "," + body.b, PlayerPrefs.GetString("body_color", null));
+		CultureInfo.CurrentCulture = culture;
+		Assert.Equal("0.9,0.2,0.2", PlayerPrefs.GetString("body_color", null));
 	}
 
 	[Fact]

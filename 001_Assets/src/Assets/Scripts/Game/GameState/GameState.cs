@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 // the game's state base; its statics keep the shop's state
@@ -27,6 +28,6 @@ public class GameState : State
 		UpdateCurBodyColor();
 		PlayerPrefs.SetInt("shop_selected_category", _selectedCategoryIndex);
 		PlayerPrefs.SetInt("shop_selected_item", ShopItemPanelHelper._selectedItemIndex);
-		PlayerPrefs.SetString("body_color", _curBodyColor.r + "," + _curBodyColor.g + "," + _curBodyColor.b);
+		PlayerPrefs.SetString("body_color", string.Format(CultureInfo.InvariantCulture, "{0},{1},{2}", _curBodyColor.r, _curBodyColor.g, _curBodyColor.b));
 	}
 }
