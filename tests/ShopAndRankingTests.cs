@@ -133,6 +133,8 @@ public class RankingTests : System.IDisposable
 		Assert.Equal("", group._itemGroups[0]._nicknameSTH.Text);	// no ranking yet: cleared
 
 		group.RequestRanking();
+		Assert.Equal("", group._itemGroups[0]._nicknameSTH.Text);	// the answer comes in a later frame
+		TestHost.RunUntil(() => !group._mePS.gameObject.activeSelf);
 		// 8 scores, mine 4th: the answer starts at rank 1 and holds all 8, the rest are cleared
 		Assert.Equal(4, GameAPI._myRanking);
 		Assert.Equal(new[] { "Player7", "Player6", "Player5", "Kim", "Player4", "Player3", "Player2", "Player1", "", "" },
@@ -145,9 +147,9 @@ public class RankingTests : System.IDisposable
 		// lower down, the answer starts at my rank less 4
 		for (int i = 8; i <= 20; i++) _server.Add("q" + i, "Top" + i, 1000 + i);
 		group.RequestRanking();
+		TestHost.RunUntil(() => !group._mePS.gameObject.activeSelf);
 		Assert.Equal((17, 13), (GameAPI._myRanking, GameAPI._yourTopRankingRafnk));
 		Assert.Equal(("Kim", "17", "13"), (group._itemGroups[4]._nicknameSTH.Text, group._itemGroups[4]._numbersSTH.Text, group._itemGroups[0]._numbersSTH.Text));
 		Assert.Equal(new[] { 4 }, Enumerable.Range(0, 10).Where(i => group._itemGroups[i]._highlightTM.gameObject.activeSelf));
-		Assert.False(group._mePS.gameObject.activeSelf);
 	}
 }

@@ -1,11 +1,13 @@
 // Stand-in for the Unity engine: time, the frame loop that the host runs, and the engine's services.
 // It gives the native plug-in its UnitySendMessage: each message is sent in the next frame, on the
-// main thread, to the named object's method by name.
+// main thread, to the named object's method by name. As Unity's main-thread SynchronizationContext,
+// it runs what a script's await hands back in the next frame, on the host's thread.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Threading;
 
 namespace UnityEngine
 {
@@ -19,6 +21,13 @@ namespace UnityEngine
 		[DllImport("__Internal")]
 		private static extern void stub_setUnitySendMessage(SendMessageFunc send);
 
+		private sealed class MainThreadContext : SynchronizationContext
+		{
+			internal readonly Queue<(SendOrPostCallback, object)> _posted = new Queue<(SendOrPostCallback, object)>();
+			public override void Post(SendOrPostCallback d, object state) { lock (_posted) _posted.Enqueue((d, state)); }
+		}
+		private static readonly MainThreadContext _context = new MainThreadContext();
+
 		static Engine()
 		{
 			stub_setUnitySendMessage(_unitySendMessage);
@@ -26,12 +35,16 @@ namespace UnityEngine
 
 		public static void RunFrame(float deltaTime)
 		{
+			SynchronizationContext.SetSynchronizationContext(_context);
 			(string, string, string)[] messages;
 			lock (_messages) { messages = _messages.ToArray(); _messages.Clear(); }
 			foreach ((string obj, string method, string msg) in messages) {
 				GameObject go = GameObject.Find(obj);
 				if (go) go.SendMessage(method, msg);
 			}
+			(SendOrPostCallback, object)[] posted;
+			lock (_context._posted) { posted = _context._posted.ToArray(); _context._posted.Clear(); }
+			foreach ((SendOrPostCallback d, object state) in posted) d(state);
 			Time.deltaTime = deltaTime * Time.timeScale;
 			Time.time += Time.deltaTime;
 			foreach (Component c in Scene.Components())
@@ -56,6 +69,8 @@ namespace UnityEngine
 			Time.time = Time.deltaTime = 0f;
 			Time.timeScale = 1f;
 			lock (_messages) _messages.Clear();
+			lock (_context._posted) _context._posted.Clear();
+			SynchronizationContext.SetSynchronizationContext(_context);
 		}
 	}
 

@@ -37,13 +37,14 @@ public class GameAPI
 	public static int _yourTopRankingRafnk;
 	public static List<RankItem> _rankItemSet = new List<RankItem>();
 
-	public static void Ranking4List()
+	// the answer is handled on the main thread once it comes
+	public static async void Ranking4List()
 	{
 		string url = _rankingServerUrl + "?id=" + System.Uri.EscapeDataString(_myId) + "&name=" + System.Uri.EscapeDataString(_myName)
 			+ "&score=" + _myScore + "&country=" + _myCountry + "&flag=" + _myFlag;
 		string answer;
 		using (HttpClient client = new HttpClient())
-			answer = client.GetStringAsync(url).GetAwaiter().GetResult();
+			answer = await client.GetStringAsync(url);
 
 		RankingList list = (RankingList)new XmlSerializer(typeof(RankingList)).Deserialize(new StringReader(answer));
 		_myRanking = list._myRanking;
