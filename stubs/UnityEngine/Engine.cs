@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine: time, the frame loop that the host runs, and the engine's services.
-// It gives the native plug-in its UnitySendMessage: each message is sent in the next frame, on the
-// main thread, to the named object's method by name. As Unity's main-thread SynchronizationContext,
-// it runs what a script's await hands back in the next frame, on the host's thread.
+// As Unity's main-thread SynchronizationContext, it runs what is posted to it (what a script's await
+// hands back) in the next frame, on the host's thread. It gives the native plug-in its UnitySendMessage,
+// posted there: each message is sent in the next frame to the named object's method by name.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,8 +15,10 @@ namespace UnityEngine
 	public static class Engine
 	{
 		private delegate void SendMessageFunc(string obj, string method, string msg);
-		private static readonly Queue<(string, string, string)> _messages = new Queue<(string, string, string)>();
-		private static readonly SendMessageFunc _unitySendMessage = (obj, method, msg) => { lock (_messages) _messages.Enqueue((obj, method, msg)); };
+		private static readonly SendMessageFunc _unitySendMessage = (obj, method, msg) => _context.Post(_ => {
+			GameObject go = GameObject.Find(obj);
+			if (go) go.SendMessage(method, msg);
+		}, null);
 
 		[DllImport("__Internal")]
 		private static extern void stub_setUnitySendMessage(SendMessageFunc send);
@@ -36,12 +38,6 @@ namespace UnityEngine
 		public static void RunFrame(float deltaTime)
 		{
 			SynchronizationContext.SetSynchronizationContext(_context);
-			(string, string, string)[] messages;
-			lock (_messages) { messages = _messages.ToArray(); _messages.Clear(); }
-			foreach ((string obj, string method, string msg) in messages) {
-				GameObject go = GameObject.Find(obj);
-				if (go) go.SendMessage(method, msg);
-			}
 			(SendOrPostCallback, object)[] posted;
 			lock (_context._posted) { posted = _context._posted.ToArray(); _context._posted.Clear(); }
 			foreach ((SendOrPostCallback d, object state) in posted) d(state);
@@ -68,7 +64,6 @@ namespace UnityEngine
 			foreach (GameObject go in Scene._objects.ToList()) Scene.DestroyObject(go);
 			Time.time = Time.deltaTime = 0f;
 			Time.timeScale = 1f;
-			lock (_messages) _messages.Clear();
 			lock (_context._posted) _context._posted.Clear();
 			SynchronizationContext.SetSynchronizationContext(_context);
 		}
