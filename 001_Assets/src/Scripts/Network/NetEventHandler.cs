@@ -38,7 +38,7 @@ public class NetEventHandler : MonoBehaviour
 	public SelectCountryPhase _selectCountryPhase;
 	public SelectServerPhase _selectServerPhase;
 	public NoticePhase _noticePhase;
-	public WarningParse _warningPhase;
+	public WarningPhase _warningPhase;
 	public GetRankingServerAddrPhase _getRankingAddrPhase;
 	//--------------------------------------------------------------
 	// 상대의 캐릭터 프리팹입니다.

@@ -1,5 +1,5 @@
 [System.Serializable]
-public class WarningParse : Phase
+public class WarningPhase : Phase
 {
 	protected bool _alreadyOK;
 
