@@ -37,7 +37,7 @@ public partial class ConnectPhase : Phase
 	
 	//-----------------------------------------------------------------------------------
 
-	public void OnEndAuthenticated1()
+	public void OnGameSocketEndAuthenticated()
 	{
 	}
 	

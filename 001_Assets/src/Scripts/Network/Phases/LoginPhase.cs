@@ -80,7 +80,7 @@ public partial class LoginPhase : Phase
 	
 	//-----------------------------------------------------------------------------------
 
-	public void OnEndAuthenticated1()
+	public void OnGameSocketEndAuthenticated()
 	{
 	}
 	

@@ -49,7 +49,7 @@ public class FreekickSocket : GameSocket
 
     protected override void onEndAuthenticated()
     {
-        Call(this == NetEventHandler.instance._connectPhase._socket ? "OnEndAuthenticated1" : "OnEndAuthenticated");
+        Call(this == NetEventHandler.instance._connectPhase._socket ? "OnGameSocketEndAuthenticated" : "OnEndAuthenticated");
     }
 
     public override void Update()
