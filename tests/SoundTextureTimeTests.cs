@@ -33,7 +33,7 @@ public class SoundTests
 
 		sound.PlaySound(0, 0);
 		Assert.Same(sounds[0], sound._audioObjs[0].lastOneShot);
-		sound.PlaySound1(1, 1, true);
+		sound.PlaySound(1, 1, true);
 		Engine.RunFrames(30, 0.1f);
 		Assert.True(sound._audioObjs[1].isPlaying && sound._audioObjs[1].loop);
 		sound.StopSound(1);

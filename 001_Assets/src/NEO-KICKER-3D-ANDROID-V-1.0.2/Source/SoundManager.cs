@@ -59,7 +59,7 @@ public class SoundManager : MonoBehaviour
         _audioObjs[audioIndex].PlayOneShot(_soundArray[soundIndex]);
     }
 
-    public void PlaySound1(int audioIndex, int soundIndex, bool bLoop)
+    public void PlaySound(int audioIndex, int soundIndex, bool bLoop)
     {
         _audioObjs[audioIndex].clip = _soundArray[soundIndex];
         _audioObjs[audioIndex].loop = bLoop;
