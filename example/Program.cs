@@ -45,7 +45,7 @@ public static class Program
 			s._audioObjs = new[] { s.gameObject.AddComponent<AudioSource>(), s.gameObject.AddComponent<AudioSource>() };
 			s._soundArray = new[] { new AudioClip("kick", 0.3f) };
 		});
-		Add<TimeScaleManager>("TimeScaleManager", m => m._presets = new[] { new TimeScaleCurve1 { _curve = new AnimationCurve(new Keyframe(0f, 0.3f), new Keyframe(1f, 1f)) } });
+		Add<TimeScaleManager>("TimeScaleManager", m => m._presets = new[] { new TimeScaleCurve { _curve = new AnimationCurve(new Keyframe(0f, 0.3f), new Keyframe(1f, 1f)) } });
 		NetEventHandler net = Add<NetEventHandler>("NetEventHandler", h => h._server_addr = new ServerAddress("127.0.0.1", (ushort)gameServer.Port));
 
 		Add<Camera>("MainCamera", c => { c.tag = "MainCamera"; c.transform.position = new Vector3(0, 5, -20); });

@@ -101,7 +101,7 @@ public class TimeScaleTests
 	{
 		TestHost.NewScene();
 		TimeScaleManager manager = Program.Add<TimeScaleManager>("TimeScaleManager", m => m._presets = new[] {
-			new TimeScaleCurve1 { _curve = new AnimationCurve(new Keyframe(0f, 0.2f), new Keyframe(1f, 0.6f)) } });
+			new TimeScaleCurve { _curve = new AnimationCurve(new Keyframe(0f, 0.2f), new Keyframe(1f, 0.6f)) } });
 		Engine.RunFrame(0.1f);
 		Assert.False(manager.enabled);	// off outside the editor
 		manager.SetTimeScale(0.5f);

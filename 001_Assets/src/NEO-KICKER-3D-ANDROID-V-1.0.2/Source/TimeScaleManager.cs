@@ -4,7 +4,7 @@ public class TimeScaleManager : MonoBehaviour
 {
     public static TimeScaleManager instance = null;
 
-    public TimeScaleCurve1[] _presets;
+    public TimeScaleCurve[] _presets;
 
     public int _testPresetIndex;
 
@@ -25,11 +25,11 @@ public class TimeScaleManager : MonoBehaviour
 
     void Reset()
     {
-        _presets = new TimeScaleCurve1[] {
-			new TimeScaleCurve1(),
-			new TimeScaleCurve1(),
-			new TimeScaleCurve1(),
-			new TimeScaleCurve1(),
+        _presets = new TimeScaleCurve[] {
+			new TimeScaleCurve(),
+			new TimeScaleCurve(),
+			new TimeScaleCurve(),
+			new TimeScaleCurve(),
 		};
     }
 
@@ -67,7 +67,7 @@ public class TimeScaleManager : MonoBehaviour
 }
 
 [System.Serializable]
-public class TimeScaleCurve1
+public class TimeScaleCurve
 {
     public AnimationCurve _curve;
 }
