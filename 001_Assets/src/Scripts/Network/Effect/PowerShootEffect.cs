@@ -3,7 +3,7 @@ using UnityEngine.Rendering;
 
 public class PowerShootEffect : MonoBehaviour
 {
-	protected Transform _transform1;
+	protected Transform _transform;
 	
 	void Awake()
 	{
