@@ -6,7 +6,7 @@ using FreekickPacket;
 [System.Serializable]
 public partial class MatchReadyPhase : Phase
 {
-	protected static readonly float REDAY_WAIT_TIME = 5f;
+	protected static readonly float READY_WAIT_TIME = 5f;
 	
 	public UIPanel _matchReadyPanel;
 	public SpriteTextHelper _matchReadyID1;
