@@ -148,7 +148,7 @@ public class RankingTests : System.IDisposable
 		for (int i = 8; i <= 20; i++) _server.Add("q" + i, "Top" + i, 1000 + i);
 		group.RequestRanking();
 		TestHost.RunUntil(() => !group._mePS.gameObject.activeSelf);
-		Assert.Equal((17, 13), (GameAPI._myRanking, GameAPI._yourTopRankingRafnk));
+		Assert.Equal((17, 13), (GameAPI._myRanking, GameAPI._yourTopRanking));
 		Assert.Equal(("Kim", "17", "13"), (group._itemGroups[4]._nicknameSTH.Text, group._itemGroups[4]._numbersSTH.Text, group._itemGroups[0]._numbersSTH.Text));
 		Assert.Equal(new[] { 4 }, Enumerable.Range(0, 10).Where(i => group._itemGroups[i]._highlightTM.gameObject.activeSelf));
 	}

@@ -59,7 +59,7 @@ public class RankingServer : IDisposable
 			int myRank = ranked.FindIndex(i => i._id == mine._id) + 1;
 			int top = Math.Max(1, myRank - 4);
 			return new GameAPI.RankingList {
-				_myRanking = myRank, _yourTopRankingRafnk = top, _rankItemSet = ranked.Skip(top - 1).Take(10).ToList() };
+				_myRanking = myRank, _yourTopRanking = top, _rankItemSet = ranked.Skip(top - 1).Take(10).ToList() };
 		}
 	}
 

@@ -22,7 +22,7 @@ public class GameAPI
 	public class RankingList
 	{
 		public int _myRanking;
-		public int _yourTopRankingRafnk;
+		public int _yourTopRanking;
 		public List<RankItem> _rankItemSet = new List<RankItem>();
 	}
 
@@ -34,7 +34,7 @@ public class GameAPI
 	public static int _myCountry;
 	public static int _myFlag;
 	public static int _myRanking;
-	public static int _yourTopRankingRafnk;
+	public static int _yourTopRanking;
 	public static List<RankItem> _rankItemSet = new List<RankItem>();
 
 	// the answer is handled on the main thread once it comes
@@ -48,7 +48,7 @@ public class GameAPI
 
 		RankingList list = (RankingList)new XmlSerializer(typeof(RankingList)).Deserialize(new StringReader(answer));
 		_myRanking = list._myRanking;
-		_yourTopRankingRafnk = list._yourTopRankingRafnk;
+		_yourTopRanking = list._yourTopRanking;
 		_rankItemSet = list._rankItemSet;
 
 		if (TimeAttackRankingGroup._instance)

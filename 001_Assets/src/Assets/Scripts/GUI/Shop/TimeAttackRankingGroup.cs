@@ -13,7 +13,7 @@ public class TimeAttackRankingGroup : MonoBehaviour
 	{
 		for (int i = 0; i < GameAPI._rankItemSet.Count; ++i)
 		{
-			_itemGroups[i].Init(GameAPI._yourTopRankingRafnk + i, 0, GameAPI._rankItemSet[i]._id, GameAPI._rankItemSet[i]._name, 
+			_itemGroups[i].Init(GameAPI._yourTopRanking + i, 0, GameAPI._rankItemSet[i]._id, GameAPI._rankItemSet[i]._name, 
 			                   GameAPI._rankItemSet[i]._score, GameAPI._rankItemSet[i]._country, GameAPI._rankItemSet[i]._flag, false);
 		}
 
