@@ -12,7 +12,7 @@ public class ShopItemPanelHelper : MonoBehaviour
 		{
 			// change slider
 			UIListItemContainer listItemContainer = GetComponentsInChildren<UIListItemContainer>(true)[0];
-			_scrollPos = UIListItemContainer._mouseYPos + (int)(id / 3) * (3 * listItemContainer._itemHeight);
+			_scrollPos = UIListItemContainer._mouseYPos + (id / 3) * (3 * listItemContainer._itemHeight);
 		}
 
 		// save cur color
