@@ -12,7 +12,6 @@ public class Billboard : MonoBehaviour
     void Update()
     {
         Transform camTM = Camera.main.transform;
-        float factor = 1f;
-        transform.LookAt(camTM.position + camTM.forward * factor, camTM.up);   
+        transform.LookAt(camTM.position + camTM.forward, camTM.up);   
     }
 }

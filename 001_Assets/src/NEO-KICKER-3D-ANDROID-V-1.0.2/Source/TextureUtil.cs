@@ -29,8 +29,7 @@ public class TextureUtil
         Color32[] srcColors = srcTex.GetPixels32();
         Color32[] destColors = destTex.GetPixels32();
 
-        for(int i = 0; i < srcwh; i++) {
-            int srcIndex = i;
+        for(int srcIndex = 0; srcIndex < srcwh; srcIndex++) {
             int destX = offsetX + (srcIndex % srcTex.width);
             int destY = offsetY + desth - (srcIndex / srcTex.width + 1);
             if(destX >= 0 && destX < destw && destY >= 0 && destY < desth) {
@@ -62,8 +61,7 @@ public class TextureUtil
         int destw = destTex.width;
         int desth = destTex.height;
 
-        for(int i = 0; i < srcwh; i++) {
-            int srcIndex = i;
+        for(int srcIndex = 0; srcIndex < srcwh; srcIndex++) {
             int destX = offsetX + (srcIndex % srcTex.width);
             int destY = offsetY + desth - (srcIndex / srcTex.width + 1);
             if(destX >= 0 && destX < destw && destY >= 0 && destY < desth) {

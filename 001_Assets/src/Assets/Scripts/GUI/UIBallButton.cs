@@ -65,8 +65,7 @@ public class UIBallButton : MonoBehaviour
 
 	public void Kick(Vector2 deltaPos)
 	{
-		Vector3 kickPos = new Vector3(0, 0, 0);
-		kickPos = Meteor._instance._TM.position - _TM.position;
+		Vector3 kickPos = Meteor._instance._TM.position - _TM.position;
 		kickPos.z = 0f;
 		kickPos.Normalize();
 
