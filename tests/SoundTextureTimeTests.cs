@@ -108,6 +108,8 @@ public class TimeScaleTests
 		Assert.Equal(0.5f, Time.timeScale);
 
 		manager.enabled = true;		// as in the editor
+		Engine.RunFrame(0.1f);		// no preset chosen yet: the fixed scale holds
+		Assert.Equal(0.5f, Time.timeScale);
 		manager.SetTimeScale(0, 0f);
 		Engine.RunFrame(0.1f);
 		Assert.Equal(0.2f, Time.timeScale, 4);

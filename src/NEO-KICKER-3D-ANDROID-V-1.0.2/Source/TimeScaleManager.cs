@@ -35,6 +35,8 @@ public class TimeScaleManager : MonoBehaviour
 
     void Update()
     {
+        if(_curCurve == null)
+            return;
         if(_beginTime == -1f) {
             Time.timeScale = _curCurve.Evaluate(0f);
             _beginTime = Time.time;
