@@ -119,6 +119,8 @@ public class TimeScaleTests
 		float t = Time.time;
 		while (Time.timeScale < 0.6f && Time.time < t + 5f) Engine.RunFrame(0.1f);
 		Assert.Equal(0.6f, Time.timeScale, 4);
+		Engine.RunFrames(5, 0.1f);	// finished: the curve does not start again
+		Assert.Equal(0.6f, Time.timeScale, 4);
 	}
 }
 

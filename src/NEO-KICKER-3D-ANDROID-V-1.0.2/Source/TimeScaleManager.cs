@@ -44,6 +44,7 @@ public class TimeScaleManager : MonoBehaviour
         } else if(Time.time + Time.timeScale * Time.deltaTime > _endTime) {
             Time.timeScale = _curCurve.Evaluate(_endTime);
             _beginTime = -1f;
+            _curCurve = null;
         } else {
             Time.timeScale = _curCurve.Evaluate(Time.time - _beginTime);
         }
