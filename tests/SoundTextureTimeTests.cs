@@ -121,6 +121,12 @@ public class TimeScaleTests
 		Assert.Equal(0.6f, Time.timeScale, 4);
 		Engine.RunFrames(5, 0.1f);	// finished: the curve does not start again
 		Assert.Equal(0.6f, Time.timeScale, 4);
+
+		manager.SetTimeScale(0, 0f);
+		Engine.RunFrame(0.1f);
+		manager.SetTimeScale(1f);	// a fixed scale stops the curve
+		Engine.RunFrames(3, 0.1f);
+		Assert.Equal(1f, Time.timeScale);
 	}
 }
 

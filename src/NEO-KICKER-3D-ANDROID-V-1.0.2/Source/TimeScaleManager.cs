@@ -59,6 +59,7 @@ public class TimeScaleManager : MonoBehaviour
     {
         Time.timeScale = scale;
         _beginTime = -1f;
+        _curCurve = null;
     }
 
     public void SetTimeScale(int index, float time)
