@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
 using CalviLor;
 using FreekickPacket;
 using UnityEngine;
@@ -51,6 +53,15 @@ public class ServerLinkTests : IDisposable
 		TestHost.RunUntil(() => _server.ReceivedPackets.Count >= 4);
 		ParseUtil.Load(login, CSLoginUser.finfo, new BinaryReader(new MemoryStream(_server.ReceivedPackets[2]._bytes)));
 		Assert.Equal((byte)SystemLanguage.Korean, login._language);
+	}
+
+	[Fact]
+	public void TheSocketClosesWhenTheServerCloses()
+	{
+		LogIn();
+		TcpClient client = (TcpClient)typeof(GameSocket).GetField("_client", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_handler._loginPhase._login_socket);
+		_server.Dispose();
+		TestHost.RunUntil(() => client.Client == null);	// closed, not left open
 	}
 
 	// the match-ready phase with its panel, characters and balloon prefabs, as the scene sets it

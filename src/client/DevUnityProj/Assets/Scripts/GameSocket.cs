@@ -119,6 +119,7 @@ namespace CalviLor
 			{
 				end = e;
 			}
+			_client.Close();
 			Post(() => onDisconnected(end));
 		}
 	}
