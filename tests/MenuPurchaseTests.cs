@@ -62,7 +62,7 @@ public class PurchaseTests
 		RalratiaBinding.requestProductData(4);
 		Assert.True(_tray.purchasing);	// billing answers in the next frame
 		Engine.RunFrame(0.02f);
-		Assert.Equal("fail", _tray.buyFailureMessageLabel.Text);
+		Assert.Equal("billing is not available", _tray.buyFailureMessageLabel.Text);	// the store's own text
 		Assert.True(_tray.buyFailureMessage.gameObject.activeSelf);
 		Assert.False(_tray._spinner.gameObject.activeSelf);
 		Assert.False(_tray.purchasing);

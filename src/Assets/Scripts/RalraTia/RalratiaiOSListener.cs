@@ -22,7 +22,7 @@ public class RalratiaiOSListener : MonoBehaviour {
 	public void OnPurchasesError(string strError){
 		Debug.Log ("Call OnPurchasesError");
 		
-		PurchaseBase.getInstance().purchaseFailed("fail");
+		PurchaseBase.getInstance().purchaseFailed(strError);
 		
 		//popup click flag
 		PlayerPrefs.SetInt ("purchase_click_flag", 0);
