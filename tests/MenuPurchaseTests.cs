@@ -29,6 +29,16 @@ public class StringTableTests
 			"<StringTable><Item en_US=\"Nope\" RID=\"No_Such_Id\" /><Item en_US=\"Play#note\" RID=\"Main_Play\" /></StringTable>"));
 		Assert.Equal(new Dictionary<StringTable.StringId, string> { [StringTable.StringId.Main_Play] = "Play" }, Items(table));
 	}
+
+	[Fact]
+	public void RefreshSwitchesTheLanguage()
+	{
+		TestHost.NewScene();
+		StringTable table = Program.Add<StringTable>("StringTable", t => t._stringTableText = new TextAsset(
+			"<StringTable><Item en_US=\"Play\" ko_KR=\"플레이\" RID=\"Main_Play\" /></StringTable>"));
+		table.Refresh(StringTable.LangId.ko_KR);
+		Assert.Equal(new Dictionary<StringTable.StringId, string> { [StringTable.StringId.Main_Play] = "플레이" }, Items(table));
+	}
 }
 
 public class PurchaseTests

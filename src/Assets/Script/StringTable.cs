@@ -1111,6 +1111,8 @@ public class StringTable : MonoBehaviour
     //-------------------------------------------------
     public void Refresh(LangId langId)
     {
+        _currLangId = langId;
+        _items.Clear();
         LoadFromXml();
     }
 
@@ -1160,7 +1162,7 @@ public class StringTable : MonoBehaviour
         try
         {
             StringId rId = (StringId)Enum.Parse(typeof(StringId), reader.GetAttribute("RID"));
-            String[] rtext = reader[(int)LangId.en_US].Split(new char[] { '#', '\u001c' });
+            String[] rtext = reader[(int)_currLangId].Split(new char[] { '#', '\u001c' });
 
             if (null != rtext)
             {
