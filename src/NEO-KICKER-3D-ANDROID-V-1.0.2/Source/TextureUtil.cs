@@ -8,6 +8,7 @@ public class TextureUtil
         Texture2D newTexture = new Texture2D(texture.width, texture.height);
         newTexture.SetPixels(colors);
         byte[] pngData = newTexture.EncodeToPNG();
+        Object.DestroyImmediate(newTexture);
         System.IO.File.WriteAllBytes(Application.persistentDataPath + "/" + filename, pngData);
     }
 
