@@ -61,10 +61,14 @@ public class KickByDragTests
 	{
 		Input(POINTER_INFO.INPUT_EVENT.MOVE, 0, 0, 100, 0);
 		Engine.RunFrame(0.1f);
+		_meteor._rigidbody.angularVelocity = new Vector3(0, 0, 5);	// the ball spins as it rolls
+		_meteor.transform.rotation = Quaternion.AngleAxis(30f, Vector3.up);
 		_button.HideBallButton(true);
 		Assert.Equal(new Vector3(100000, 100000, 0).ToString(), _button.transform.position.ToString());
 		Assert.Equal(new Vector3(50, 0, 5).ToString(), _meteor.transform.position.ToString());
 		Assert.Equal(Vector3.zero.ToString(), _meteor._rigidbody.velocity.ToString());
+		Assert.Equal(Vector3.zero.ToString(), _meteor._rigidbody.angularVelocity.ToString());
+		Assert.Equal(Quaternion.identity, _meteor.transform.rotation);
 
 		Input(POINTER_INFO.INPUT_EVENT.PRESS, 10, 10, 0, 0);
 		Assert.Equal(new Vector3(100000, 100000, 0).ToString(), _button.transform.position.ToString());

@@ -128,6 +128,7 @@ namespace UnityEngine
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity;
+		public Vector3 angularVelocity;
 		public bool isKinematic;
 		public float mass = 1f;
 		private Vector3 _force;

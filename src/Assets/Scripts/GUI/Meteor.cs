@@ -8,6 +8,7 @@ public class Meteor : MonoBehaviour
 	public Rigidbody _rigidbody;
 
 	protected Vector3 _startPos;
+	protected Quaternion _startRot;
 
 	void Awake()
 	{
@@ -15,11 +16,14 @@ public class Meteor : MonoBehaviour
 		_TM = transform;
 		_rigidbody = GetComponent<Rigidbody>();
 		_startPos = _TM.position;
+		_startRot = _TM.rotation;
 	}
 
 	public void ResetAll()
 	{
 		_TM.position = _startPos;
+		_TM.rotation = _startRot;
 		_rigidbody.velocity = Vector3.zero;
+		_rigidbody.angularVelocity = Vector3.zero;
 	}
 }
